@@ -264,12 +264,16 @@ namespace SOLVOTEC
 
 		/// <summary>
 		/// Builds the tables of the model and firmware found. A firmware before 2.0 knows the
-		/// models 0 to 3 only: any other shows frmVerErr and keeps the tables as they are.
+		/// models 0 to 3 only: any other closes the port and shows frmVerErr.
 		/// </summary>
 		private void model_ver_select()
 		{
 			if (fltfirmver < 2.0f && intCMNCMNo > 3)
 			{
+				serialclose();
+				disconnected();
+				intscanidflag = 0;
+				tabno = tabControl1.SelectedIndex;
 				frmVE.verErr(strCMNtype, strfirmver);
 				return;
 			}

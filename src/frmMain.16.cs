@@ -7,6 +7,14 @@ namespace SOLVOTEC
 	{
 		private void MC_Open()
 		{
+			idchangeflagclose();
+			frmD.strDBGtxt += "----- Motion Creator -----\r\n";
+			strPreCmd = "";
+			if (blOnline == true)
+			{
+				blbinirq = true;
+				byteCMNCnt = 2;
+			}
 		}
 
 		private void MC_Rcv()

@@ -181,7 +181,7 @@ namespace IMC4CMSCX.Tests
         public readonly Stub Stub;
         public frmMain Main;
 
-        public App(string stubArgs = "", bool connect = true)
+        public App(string stubArgs = "", bool connect = true, bool wait = true)
         {
             Stub = new Stub(stubArgs);
             Ui.Post(() =>
@@ -189,16 +189,24 @@ namespace IMC4CMSCX.Tests
                 Main = new frmMain();
                 Main.Show();
             });
-            Ui.Until(() => Application.OpenForms.OfType<frmSerialPortSetting>().Any(f => f.Visible), "the serial port window");
-            Ui.Do(() =>
-            {
-                var sps = Application.OpenForms.OfType<frmSerialPortSetting>().First();
-                Ui.All(sps).OfType<ComboBox>().First(c => c.Name == "cmbSPSPort").Text = connect ? Stub.Tty : "/nonexistent/tty";
-                Ui.All(sps).OfType<Button>().First(b => b.Name == (connect ? "btnSPSOK" : "btnSPSCancel")).PerformClick();
-            });
+            SetPort(Stub.Tty, connect);
             Ui.Until(() => Main != null && Main.Visible, "the main window");
-            if (connect)
+            if (connect && wait)
                 WaitIdle();
+        }
+
+        /// <summary>Answers the serial port setting window with a port, or cancels it.</summary>
+        public static void SetPort(string port, bool ok)
+        {
+            Ui.Until(() => Application.OpenForms.OfType<frmSerialPortSetting>().Any(f => f.Visible), "the serial port window");
+            Ui.Post(() =>
+            {
+                var sps = Application.OpenForms.OfType<frmSerialPortSetting>().First(f => f.Visible);
+                if (port != null)
+                    Ui.All(sps).OfType<ComboBox>().First(c => c.Name == "cmbSPSPort").Text = port;
+                Ui.All(sps).OfType<Button>().First(b => b.Name == (ok ? "btnSPSOK" : "btnSPSCancel")).PerformClick();
+            });
+            Ui.Until(() => !Application.OpenForms.OfType<frmSerialPortSetting>().Any(f => f.Visible), "the serial port window to close");
         }
 
         /// <summary>Waits for the scan and the parameter read to end (tabno back to the tab shown).</summary>
@@ -255,7 +263,12 @@ namespace IMC4CMSCX.Tests
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Modal).ToList())
                         f.Close();
                 });
-                Ui.Do(() => { Main.Close(); Main.Dispose(); });
+                Ui.Do(() =>
+                {
+                    Main.Close();
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(frmMain).Assembly).ToList())
+                        f.Dispose();
+                });
             }
             catch (Exception) { }
             Stub.Dispose();
