@@ -54,45 +54,11 @@ namespace SOLVOTEC
 		{
 		}
 
-		private string ValueTextBoxChanged(string strText)
-		{
-			return strText;
-		}
-
-		private void ValueTextBoxOutOfRangeCheck(object sender, decimal decMin, decimal decMax)
-		{
-		}
-
-		private void PressEnter(char chrKey)
-		{
-		}
-
-		private bool IsNum(string str)
-		{
-			return false;
-		}
-
 		private void cmbDIOfalse()
 		{
 		}
 
 		private void customDIOEN(bool blEnable)
-		{
-		}
-
-		private void ValueTextBoxEnter(object sender, EventArgs e)
-		{
-		}
-
-		private void ValueTextBoxKeyPressPattern0(object sender, KeyPressEventArgs e)
-		{
-		}
-
-		private void ValueTextBoxKeyPressPattern1(object sender, KeyPressEventArgs e)
-		{
-		}
-
-		private void ValueTextBoxKeyPressPattern2(object sender, KeyPressEventArgs e)
 		{
 		}
 
