@@ -12,6 +12,7 @@ namespace SOLVOTEC
 	{
 		private frmMain frmM;
 		private Label lblSSTitle;
+		private bool blPainted;
 
 		public frmSplashScreen(frmMain _frmM)
 		{
@@ -30,12 +31,23 @@ namespace SOLVOTEC
 			this.StartPosition = FormStartPosition.CenterScreen;
 		}
 
-		protected override void OnVisibleChanged(EventArgs e)
+		protected override void OnPaint(PaintEventArgs e)
 		{
-			base.OnVisibleChanged(e);
-			if (Visible)
+			base.OnPaint(e);
+			blPainted = true;
+		}
+
+		/// <summary>
+		/// Shows the splash and lets it come up and paint, since the caller sleeps next (a second
+		/// at most).
+		/// </summary>
+		public new void Show()
+		{
+			base.Show();
+			for (int i = 0; i < 100 && !blPainted; i++)
 			{
-				Refresh();
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
 			}
 		}
 	}
