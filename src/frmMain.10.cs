@@ -15,7 +15,10 @@ namespace SOLVOTEC
             bool blSharp = false;
             bool blGeta = false;//DC#000
             // chrA is read before the Trim below, so a line that still has a leading space is told
-            // apart from one that starts with '='. An empty strPESCEdLine throws here.
+            // apart from one that starts with '='. A bare name (POS[n], N_x) with nothing after it
+            // is accepted, as a bare variable is.
+            if (strPESCEdLine == "")
+                return true;
             Char chrA = strPESCEdLine[0];
             int intOpPos = -1;
             int intOpCount = 0;
@@ -167,8 +170,8 @@ namespace SOLVOTEC
                 {
                     string strSNlat = strPESCParseEdLine;
                     SNParseEdLine();
-                    //DC#000 skip sign symbol
-                    if (strPESCParseEdLine[0] == '+' || strPESCParseEdLine[0] == '-')
+                    //DC#000 skip sign symbol (before a variable; a number keeps it for the range check)
+                    if ((strPESCParseEdLine[0] == '+' || strPESCParseEdLine[0] == '-') && !SNblNumber(strPESCParseEdLine, "double"))
                     {
                         strPESCParseEdLine = strPESCParseEdLine.Substring(1);
                     }

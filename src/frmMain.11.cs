@@ -101,7 +101,7 @@ namespace SOLVOTEC
 						// TrimStart with an empty array trims leading whitespace, so "  =abc" is
 						// still read as an assignment.
 						this.strPESCEdLine = this.strPESCEdLine.TrimStart(new char[0]);
-						if (this.strPESCEdLine[0] == '=')
+						if (this.strPESCEdLine != "" && this.strPESCEdLine[0] == '=')
 						{
 							this.strPESCEdLine = this.strPESCEdLine.Substring(1);
 							// The assigned text must be 1 to 20 characters and must itself pass

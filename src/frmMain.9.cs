@@ -615,7 +615,7 @@ namespace SOLVOTEC
 						SNErrorAdd(null, "* --> WHILE/WEND loop is " + strWarm + "incomplete.\n", null);
 					else
 						break;
-					strWarm = "alse ";
+					strWarm = "also ";
 				}
 			}
 			else
