@@ -96,14 +96,14 @@ namespace SOLVOTEC
 					lblIOLamp[g][i].Size = new Size(14, 14);
 					lblIOName[g][i] = new Label();
 					lblIOName[g][i].Location = new Point(x + 18, yi);
-					lblIOName[g][i].Size = new Size(50, 16);
+					lblIOName[g][i].Size = new Size(58, 16);
 					lblIOName[g][i].Text = strAryIOName[g] + (i + 1);
 					lblIOoc[g][i] = new Label();
-					lblIOoc[g][i].Location = new Point(x + 68, yi);
+					lblIOoc[g][i].Location = new Point(x + 76, yi);
 					lblIOoc[g][i].Size = new Size(26, 16);
 					lblIOtxt[g][i] = new Label();
-					lblIOtxt[g][i].Location = new Point(x + 94, yi);
-					lblIOtxt[g][i].Size = new Size(90, 16);
+					lblIOtxt[g][i].Location = new Point(x + 102, yi);
+					lblIOtxt[g][i].Size = new Size(82, 16);
 					this.Controls.AddRange(new Control[] { lblIOLamp[g][i], lblIOName[g][i], lblIOoc[g][i], lblIOtxt[g][i] });
 				}
 			}
