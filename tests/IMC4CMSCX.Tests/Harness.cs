@@ -189,10 +189,18 @@ namespace IMC4CMSCX.Tests
                 Main = new frmMain();
                 Main.Show();
             });
-            SetPort(Stub.Tty, connect);
-            Ui.Until(() => Main != null && Main.Visible, "the main window");
-            if (connect && wait)
-                WaitIdle();
+            try
+            {
+                SetPort(Stub.Tty, connect);
+                Ui.Until(() => Main != null && Main.Visible, "the main window");
+                if (connect && wait)
+                    WaitIdle();
+            }
+            catch (Exception)
+            {
+                Dispose();
+                throw;
+            }
         }
 
         /// <summary>Answers the serial port setting window with a port, or cancels it.</summary>
