@@ -17,6 +17,7 @@ namespace SOLVOTEC
         private byte[] rcvBlock = new byte[0];
         private int rcvPos;
         private Thread reader;
+        private readonly object deliver = new object();
 
         public new void Open()
         {
@@ -62,16 +63,24 @@ namespace SOLVOTEC
                     byte[] block = new byte[n];
                     n = base.Read(block, 0, n);
                     Array.Resize(ref block, n);
-                    rcvBlock = block;
-                    rcvPos = 0;
-                    if (DataReceived != null)
-                        DataReceived(this, null);
+                    // A reader that Close has replaced delivers nothing more.
+                    lock (deliver)
+                    {
+                        if (reader != self)
+                            return;
+                        rcvBlock = block;
+                        rcvPos = 0;
+                        if (DataReceived != null)
+                            DataReceived(this, null);
+                    }
                 }
                 catch
                 {
-                    // The port was closed or lost under the reader: stop.
+                    // The port was closed under the reader: stop. A lost device is tried again
+                    // a little later.
                     if (!IsOpen)
                         return;
+                    Thread.Sleep(100);
                 }
             }
         }

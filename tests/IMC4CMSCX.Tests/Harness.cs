@@ -271,6 +271,7 @@ namespace IMC4CMSCX.Tests
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Modal).ToList())
                         f.Close();
                 });
+                Call("serialclose");
                 Ui.Do(() =>
                 {
                     Main.Close();

@@ -11,26 +11,13 @@ namespace IMC4CMSCX.Tests
     [Collection("ui")]
     public class MCTests
     {
-        /// <summary>
-        /// Runs a test on the program with the motion parameters read. The port is closed after
-        /// it, since nothing in the program closes it and its reader thread would outlive the test.
-        /// </summary>
+        /// <summary>Runs a test on the program with the motion parameters read.</summary>
         private static void Run(Action<App> test)
         {
-            SafeSerialPort port = null;
-            try
+            using (var app = new App())
             {
-                using (var app = new App())
-                {
-                    port = app.F<SafeSerialPort>("safeSerialPort1");
-                    Ui.Until(() => app.F<int>("mccnt") == -1, "the motion parameters");
-                    test(app);
-                }
-            }
-            finally
-            {
-                if (port != null)
-                    port.Close();
+                Ui.Until(() => app.F<int>("mccnt") == -1, "the motion parameters");
+                test(app);
             }
         }
 
