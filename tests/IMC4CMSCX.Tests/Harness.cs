@@ -271,6 +271,8 @@ namespace IMC4CMSCX.Tests
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Modal).ToList())
                         f.Close();
                 });
+                // A closing program refuses while the controller was last seen busy.
+                Set("blCMNBusy", false);
                 Call("serialclose");
                 Ui.Do(() =>
                 {
