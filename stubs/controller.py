@@ -369,13 +369,16 @@ class Controller:
             self.p = defaults()
             self.p['ID'] = self.id
             self.p.update(keep)
+            # the defaults are stored too: the reset that follows comes back with them
+            self.saved.update({k: v for k, v in self.p.items() if k not in keep})
             self.reply('Initializing Parameters...OK.')
         self.ask(init)
 
     def cmd_INITDIO(self, arg):
         def init():
+            # the driver I/O goes back to its default ("Full") assignment
             for name in DIN_FUNCS + DOUT_FUNCS:
-                self.p[name] = 0
+                self.p[name] = DRIVER_DEFAULT.get(name, 0)
             self.reply('Execute SAVEPRM then RESET to activate new settings.')
         self.ask(init)
 
