@@ -21,6 +21,8 @@ namespace SOLVOTEC
 			infoDialog(resLang.msginfoUPIO, "", false, true, 0, strArySCIN.Length);
 			frmIO.setLbltxtUnassigned(strCMNNADIO);
 			ioUnassign();
+			// The read sets the radio button it finds (ACmatch), so its handler always runs.
+			rbtnSCFS.Checked = rbtnSCMS.Checked = rbtnSCAC.Checked = false;
 			tabno = 4;
 			sccnt = 0;
 			blSCread = true;
@@ -244,13 +246,21 @@ namespace SOLVOTEC
 			ACsetting(strKey);
 		}
 
-		/// <summary>Auto configuration: the assignment comes from the preset chosen in the menu.</summary>
+		/// <summary>
+		/// Auto configuration: the assignment comes from the preset chosen in the menu, which the user
+		/// starts empty (the read, ACmatch, fills in the preset it found).
+		/// </summary>
 		private void rbtnSCAC_CheckedChanged(object sender, EventArgs e)
 		{
 			if (rbtnSCAC.Checked)
 			{
 				cmbDIOfalse();
 				cmbSCACmenu.Enabled = true;
+				if (blSCread == false)
+				{
+					strSCACpre = "";
+					cmbSCACmenu.SelectedIndex = -1;
+				}
 			}
 		}
 

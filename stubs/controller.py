@@ -18,6 +18,7 @@ Lines on stdin control it from a test or by hand, one answer line each on stdout
   alarm CODE        raise alarm CODE (decimal; 0 clears it)
   seq N             the lines of sequence N, joined with '|'
   seqs              number:name:size:locked of every sequence
+  mute 0|1|reset    stop all output (1), from the next reset on (reset), or speak again (0)
   quit
 Mono's SerialPort also needs stubs/libptyserial.so preloaded into the program to open a pty.
 """
@@ -146,9 +147,12 @@ class Controller:
         self.io = [0] * 10        # status-frame bytes 1..9
         self.running = None       # list of lines of the running sequence
         self.last = time.time()
+        self.mute = '0'           # '1': no output at all, 'reset': none after the next reset
 
     # ---------- output ----------
     def out(self, text):
+        if self.mute == '1':
+            return
         data = text.encode('latin-1', 'replace')
         while data:
             n = os.write(self.fd, data)
@@ -173,6 +177,8 @@ class Controller:
         self.out_bytes(data + b'\x03')
 
     def out_bytes(self, data):
+        if self.mute == '1':
+            return
         while data:
             n = os.write(self.fd, data)
             data = data[n:]
@@ -391,6 +397,8 @@ class Controller:
         self.id = str(self.p['ID'])
         self.alarm = 0
         self.mode = 'reset'
+        if self.mute == 'reset':
+            self.mute = '1'
 
     # motion
     def motion(self, word):
@@ -705,6 +713,9 @@ class Controller:
         if cmd == 'seq':
             s = self.seqs.get(int(words[1]))
             return '|'.join(s['lines']) if s else '?'
+        if cmd == 'mute':
+            self.mute = words[1]
+            return 'ok'
         if cmd == 'seqs':
             return ' '.join('%d:%s:%d:%d' % (n, s['name'], self.seq_size(s), s['locked'])
                             for n, s in sorted(self.seqs.items()))
