@@ -18,6 +18,11 @@ namespace IMC4CMSCX.Tests
         static Ui()
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            // Mono's beep spins a thread for ever where there is no sound device: give it ALSA's
+            // null device.
+            var asound = Path.Combine(Path.GetTempPath(), "imc-test-asound.conf");
+            File.WriteAllText(asound, "pcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", asound);
             // The thread must not touch the static fields while this constructor runs.
             var ready = new ManualResetEvent(false);
             Form form = null;
@@ -37,12 +42,16 @@ namespace IMC4CMSCX.Tests
 
         public static void Do(Action action)
         {
-            host.Invoke(action);
+            Get(() => { action(); return 0; });
         }
 
+        /// <summary>Runs on the UI thread; a UI thread that does not answer in a minute fails the test.</summary>
         public static T Get<T>(Func<T> func)
         {
-            return (T)host.Invoke(func);
+            var result = host.BeginInvoke(func);
+            if (!result.AsyncWaitHandle.WaitOne(60000))
+                throw new TimeoutException("the UI thread does not answer; open windows unknown");
+            return (T)host.EndInvoke(result);
         }
 
         public static void Post(Action action)
