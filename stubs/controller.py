@@ -18,6 +18,7 @@ Lines on stdin control it from a test or by hand, one answer line each on stdout
   alarm CODE        raise alarm CODE (decimal; 0 clears it)
   seq N             the lines of sequence N, joined with '|'
   seqs              number:name:size:locked of every sequence
+  putseq N NAME L|L store sequence N named NAME ('-' for none) with these lines
   quit
 Mono's SerialPort also needs stubs/libptyserial.so preloaded into the program to open a pty.
 """
@@ -493,10 +494,12 @@ class Controller:
         return None
 
     def cmd_DIR(self, arg):
-        if not self.seqs:
+        # "dir n" or "dir name" lists that one sequence only
+        shown = sorted(self.seqs) if not arg else [n for n in [self.find_seq(arg.strip())] if n is not None]
+        if not shown:
             return self.reply('No Sequence(s) found.')
         self.reply('  No. Name              Size')
-        for n in sorted(self.seqs):
+        for n in shown:
             s = self.seqs[n]
             self.reply('   %2d  %-10s  %8d%s' % (n, s['name'] or '<nameless>', self.seq_size(s),
                                                '  Locked' if s['locked'] else ''))
@@ -702,6 +705,10 @@ class Controller:
         if cmd == 'seq':
             s = self.seqs.get(int(words[1]))
             return '|'.join(s['lines']) if s else '?'
+        if cmd == 'putseq':
+            self.seqs[int(words[1])] = {'name': words[2] if words[2] != '-' else '',
+                                        'lines': ' '.join(words[3:]).split('|'), 'locked': False}
+            return 'ok'
         if cmd == 'seqs':
             return ' '.join('%d:%s:%d:%d' % (n, s['name'], self.seq_size(s), s['locked'])
                             for n, s in sorted(self.seqs.items()))
