@@ -48,6 +48,8 @@ namespace IMC4CMSCX.Tests
         /// <summary>Runs on the UI thread; a UI thread that does not answer in a minute fails the test.</summary>
         public static T Get<T>(Func<T> func)
         {
+            if (!host.InvokeRequired)
+                return func();
             var result = host.BeginInvoke(func);
             if (!result.AsyncWaitHandle.WaitOne(60000))
                 throw new TimeoutException("the UI thread does not answer; open windows unknown");
