@@ -276,6 +276,8 @@ namespace SOLVOTEC
                     frmIF.closeInfo();
                     blRcvMBD = true;
                     frmPEDL.ShowDialog();
+                    // Mono leaves the other windows disabled when a modal dialog hides itself.
+                    this.Enabled = true;
                     blRcvMBD = false;
                 }
             }

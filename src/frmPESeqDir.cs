@@ -135,6 +135,8 @@ namespace SOLVOTEC
 				frmPESDRN.PESDRNcrntIN(lstPESDSeqNo[i].ToString(), lstPESDSeqName[i].ToString());
 				frmPESDRN.txtPESDRNNewName.Clear();
 				frmPESDRN.ShowDialog(this);
+				// Mono leaves the other windows disabled when a modal dialog hides itself.
+				Enabled = frmM.Enabled = true;
 			}
 		}
 

@@ -46,18 +46,11 @@ namespace IMC4CMSCX.Tests
             Hidden<frmPEDLSeqEd2>();
         }
 
-        /// <summary>
-        /// Waits until a modal dialog has hidden itself. Mono gives the other windows back only
-        /// when a modal dialog closes, not when it hides as these do, so that is done here.
-        /// </summary>
+        /// <summary>Waits until a modal dialog has hidden itself and the windows are usable again.</summary>
         private static void Hidden<T>() where T : Form
         {
             Ui.Until(() => !Application.OpenForms.OfType<T>().Any(f => f.Visible), "the dialog to hide");
-            Ui.Do(() =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !f.Enabled).ToList())
-                    f.Enabled = true;
-            });
+            Ui.Until(() => Application.OpenForms.OfType<frmMain>().All(f => f.Enabled), "the main window to be usable");
         }
 
         /// <summary>
