@@ -79,24 +79,7 @@ namespace SOLVOTEC
 			if (blCMNScanID)
 			{
 				blCMNScanID = false;
-				switch (tabno)
-				{
-					case 0:
-						MC_Open();
-						break;
-					case 1:
-						PE_Open();
-						break;
-					case 2:
-						Term_Open();
-						break;
-					case 3:
-						DT_Open();
-						break;
-					case 4:
-						idchangeflagclose();
-						break;
-				}
+				OpenTab(false);
 			}
 			else if (tabno == 2)
 			{

@@ -136,7 +136,16 @@ namespace SOLVOTEC
 		{
 			tabno = tabControl1.SelectedIndex;
 			this.CancelButton = btnCMNSStop;
-			switch (tabno)
+			OpenTab(true);
+		}
+
+		/// <summary>
+		/// The open step of the tab shown. The System Configuration reads all its parameters when
+		/// blSCOpen asks for it; right after a read it only ends the ID change.
+		/// </summary>
+		private void OpenTab(bool blSCOpen)
+		{
+			switch (tabControl1.SelectedIndex)
 			{
 				case 0:
 					MC_Open();
@@ -151,7 +160,14 @@ namespace SOLVOTEC
 					DT_Open();
 					break;
 				case 4:
-					SC_Open();
+					if (blSCOpen)
+					{
+						SC_Open();
+					}
+					else
+					{
+						idchangeflagclose();
+					}
 					break;
 			}
 		}

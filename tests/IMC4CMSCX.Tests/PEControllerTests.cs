@@ -50,7 +50,8 @@ namespace IMC4CMSCX.Tests
         private static void Hidden<T>() where T : Form
         {
             Ui.Until(() => !Application.OpenForms.OfType<T>().Any(f => f.Visible), "the dialog to hide");
-            Ui.Until(() => Application.OpenForms.OfType<frmMain>().All(f => f.Enabled), "the main window to be usable");
+            Ui.Until(() => Application.OpenForms.OfType<frmMain>().All(f => f.Enabled) || Ui.MessageBoxText() != null,
+                "the main window to be usable or the next question");
         }
 
         /// <summary>
