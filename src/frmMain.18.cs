@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace SOLVOTEC
@@ -109,14 +108,7 @@ namespace SOLVOTEC
 						// As after the save and reset of the System Configuration: wait for the
 						// restart, then timer5 looks for the controller at the rates of intBaudArray.
 						strRcv = "";
-						intBaudCnt = 0;
-						safeSerialPort1.BaudRate = intBaudArray[intBaudCnt];
-						intWaitCnt = 0;
-						intTimeOut = 0;
-						blScanBaud = true;
-						Thread.Sleep(3000);
-						strRcv = "";
-						timer5.Enabled = true;
+						ScanBaudAfterReset();
 					}
 					else if (strRcv.Contains("0@1@2@3"))
 					{

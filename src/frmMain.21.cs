@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace SOLVOTEC
@@ -285,6 +286,22 @@ namespace SOLVOTEC
 				customDIOEN(true);
 				cmbSCACmenu.Enabled = false;
 			}
+		}
+
+		/// <summary>
+		/// Starts the baud rescan after a reset at the first rate of intBaudArray. It blocks the UI
+		/// thread for 3 seconds so the unit can restart; anything received meanwhile is dropped.
+		/// </summary>
+		private void ScanBaudAfterReset()
+		{
+			intBaudCnt = 0;
+			safeSerialPort1.BaudRate = intBaudArray[intBaudCnt];
+			intWaitCnt = 0;
+			intTimeOut = 0;
+			blScanBaud = true;
+			Thread.Sleep(3000);
+			strRcv = "";
+			timer5.Enabled = true;
 		}
 
 		/// <summary>

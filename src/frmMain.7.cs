@@ -785,20 +785,7 @@ namespace SOLVOTEC
                         {
                             intBaudArray = new int[] { intUSBBaud, intBaud };
                         }
-                        intBaudCnt = 0;
-                        safeSerialPort1.BaudRate = intBaudArray[intBaudCnt];
-                        intWaitCnt = 0;
-
-
-                        intTimeOut = 0;
-                        blScanBaud = true;
-                        // Blocks the UI thread for 3 seconds so the unit can restart before
-                        // scanning starts. Anything received meanwhile is dropped.
-                        Thread.Sleep(3000);
-                        strRcv = "";
-
-
-                        timer5.Enabled = true;
+                        ScanBaudAfterReset();
                         return;
                     }
 
