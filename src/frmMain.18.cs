@@ -218,24 +218,27 @@ namespace SOLVOTEC
 		{
 			if (PEchkEdEmpty())
 			{
-				bytePEDLSel = 1;
-				blPEcrlf = true;
-				strPEmode = "almchk";
-				SendCmd("alarm");
+				PEalmchk(1);
 			}
 		}
 
 		private void btnPEDLall_Click(object sender, EventArgs e)
 		{
-			bytePEDLSel = 0;
-			blPEcrlf = true;
-			strPEmode = "almchk";
-			SendCmd("alarm");
+			PEalmchk(0);
 		}
 
 		private void btnPEDLseq_Click(object sender, EventArgs e)
 		{
-			bytePEDLSel = 2;
+			PEalmchk(2);
+		}
+
+		/// <summary>
+		/// Each transfer to the controller begins with the alarm query; the "almchk" reply goes on
+		/// with the transfer that bytePEDLSel names (0 all data, 1 the editor, 2 the sequences).
+		/// </summary>
+		private void PEalmchk(byte byteSel)
+		{
+			bytePEDLSel = byteSel;
 			blPEcrlf = true;
 			strPEmode = "almchk";
 			SendCmd("alarm");
