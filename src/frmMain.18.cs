@@ -289,6 +289,7 @@ namespace SOLVOTEC
 			// The header that dlalldata checks: model, firmware and program version.
 			strPEsavetext = "# " + strCMNtype + " EEprom Data\r\n# Firmware Version:" + strfirmver + "\r\n# IMC for CM/SCX Version:" + strsoftver + "\r\n";
 			pecnt = 0;
+			PEdis();
 			strPEmode = "upload";
 			strPEUPmode = "syspara";
 			blPEcrlf = true;
@@ -302,6 +303,7 @@ namespace SOLVOTEC
 			lstPEDirName.Clear();
 			lstPEDirLock.Clear();
 			strPEsavetext = "# ---- Sequence Data Start ----\r\n";
+			PEdis();
 			strPEmode = "upload";
 			strPEUPmode = "dir";
 			blPEcrlf = true;

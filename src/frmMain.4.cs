@@ -42,12 +42,17 @@ namespace SOLVOTEC
                     strPEmode = "dalarm01";
                     SendCmd("\x1B\x1Bdalarm 1");
                 }
-                else if ((strPEmode == "ed2iim") || (strPEmode == "ed2iimi") || (strPEmode == "sequenceEd2iim") || (strPEmode == "sequenceEd2iimi"))
+                else if ((strPEmode == "ed2iim") || (strPEmode == "ed2iimi") || (strPEmode == "download") || (strPEmode == "upload"))
                 {
                     blError = false;
                     SendCmd("\x1B\x1B");
                     blPETerror = true;
                     strRcv = "";
+                    if (strPEmode == "download")
+                    {
+                        strtextFileDL.Close();
+                        blSCread = false;
+                    }
                     Dalarm1();
                     modeout();
                 }

@@ -386,11 +386,11 @@ namespace SOLVOTEC
             string txttemp = null;
             string txtline = null;
             //空行 クリア
+            txtPESeqEditor.Lines = Array.ConvertAll(txtPESeqEditor.Lines, strLine => strLine.Trim());
             for (cnt = 0; cnt <= txtPESeqEditor.Lines.Length - 1; cnt++)
             {
                 if (txtPESeqEditor.Lines[cnt] != "" && txtPESeqEditor.Lines[cnt] != " ")
                 {
-                    txtPESeqEditor.Lines[cnt] = txtPESeqEditor.Lines[cnt].Trim();
                     if (txtPESeqEditor.Lines[cnt][0] == '(' && txtPESeqEditor.Lines[cnt].Contains(")") && txtPESeqEditor.Lines[cnt].Length >= 5)
                     {
                         // A ')' at index 4 fits the padded prefixes "(  1)", "( 10)" and "(100)".
@@ -798,6 +798,7 @@ namespace SOLVOTEC
             frmIF.closeInfo();
             strPEmode = "";
             strPEUPmode = "";
+            PEena();
             saveFileDialog1.Filter = "*.txt|*.txt";
             saveFileDialog1.Title = "Save the file";
             saveFileDialog1.FileName = "*.txt";

@@ -97,9 +97,10 @@ namespace SOLVOTEC {
         }
 
         private void frmPEDLSeqEd2_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
-            // Only a close by the user is turned into a hide. Other close reasons go ahead.
+            // Only a close by the user is turned into a hide. Other close reasons go ahead. Mono
+            // also comes here after the Hide() of OK, with the dialog no longer visible.
             if (e.CloseReason == CloseReason.UserClosing) {
-                frmM.Dalarm1();
+                if (this.Visible) frmM.Dalarm1();
                 e.Cancel = true;
                 this.Hide();
             }

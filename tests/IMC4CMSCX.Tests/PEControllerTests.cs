@@ -123,6 +123,17 @@ namespace IMC4CMSCX.Tests
                 Idle(app);
                 Assert.Equal("Seq: 3  \"test1\"", Ui.Get(() => app.F<Label>("lblPEseq").Text));
                 app.Call("SendCmdwoEOL", "\x1b");
+
+                // Driver alarm 6E: DALARM 0, save and reset, number and name, the write, then DALARM 1.
+                app.Stub.Ctl("alarm 110");
+                app.Click("btnPEDLSeqEd2ZALVORIO");
+                Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
+                Reset(app);
+                NumberName("4", "al");
+                Reset(app);
+                Idle(app);
+                Assert.Equal("1", app.Stub.Get("DALARM"));
+                Assert.Equal("VR=0.5|DIS=100|MI", app.Stub.Ctl("seq 4"));
             }
         }
 
@@ -190,15 +201,18 @@ namespace IMC4CMSCX.Tests
             }
         }
 
-        /// <summary>Upload by the button; the text the program wrote to the file.</summary>
+        /// <summary>Upload by the button (no tab switch meanwhile); the text the program wrote to the file.</summary>
         private static string Upload(App app, string button)
         {
             var file = TempFile();
             try
             {
                 app.Click(button);
+                app.Tab(3);
+                Assert.Equal(1, app.F<TabControl>("tabControl1").SelectedIndex);
                 FileDialog(app, "saveFileDialog1", file);
                 Ui.Until(() => File.Exists(file), "the file");
+                Idle(app);
                 return File.ReadAllText(file);
             }
             finally
@@ -272,6 +286,13 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal("1:home:10:0 12::9:1", app.Stub.Ctl("seqs"));
                 Assert.False(app.F<bool>("blRcvMBD") || app.F<bool>("blSCread"));
                 Assert.Equal(all, Upload(app, "btnPEUPall"));
+
+                // A refused line ends the download: the program is usable again.
+                Download(app, "btnPEDLall", all.Remove(all.IndexOf("UU")) + "GA abc\r\nDPR 30\r\n");
+                Ui.Answer();
+                Idle(app);
+                Assert.False(app.F<bool>("blCMNAlmChkNo"));
+                Assert.Equal("20.500", app.Stub.Get("DPR"));
             }
 
             using (var app = new App())
@@ -306,6 +327,13 @@ namespace IMC4CMSCX.Tests
                 }
                 Assert.Equal("1", app.Stub.Get("DALARM"));
                 Assert.Equal("2:a:3:0 12::9:1", app.Stub.Ctl("seqs"));
+
+                // The locked sequence 12 refuses "edit 12": the download ends, and tabs can be changed.
+                Download(app, "btnPEDLseq", seqs);
+                Ui.Answer();
+                Idle(app);
+                app.Tab(3);
+                Assert.Equal(3, app.F<TabControl>("tabControl1").SelectedIndex);
             }
         }
     }
