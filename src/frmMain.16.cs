@@ -113,7 +113,8 @@ namespace SOLVOTEC
 
 		/// <summary>
 		/// The motion as sequence lines: the parameters (DIS only for MI and MA) and the motion
-		/// command. Start sends it, and a motion-profile file holds it.
+		/// command, MA with the target as its operand. Start sends it, and a motion-profile file
+		/// holds it.
 		/// </summary>
 		private void MCSyntax()
 		{
@@ -122,7 +123,7 @@ namespace SOLVOTEC
 			{
 				strSyntax += strAryMC[i + 2] + "=" + txtMC[i].Text + "\r\n";
 			}
-			txtMCSyntax.Text = strSyntax + mType;
+			txtMCSyntax.Text = strSyntax + mType + (mType == "MA" ? " " + txtMCDIS.Text : "");
 		}
 
 		private void MCType(RadioButton rbtnType, string strType)
@@ -195,7 +196,7 @@ namespace SOLVOTEC
 			{
 				string[] strPart = strLine.Trim().Split('=');
 				int intIdx = Array.IndexOf(strAryMC, strPart[0].Trim().ToUpper()) - 2;
-				RadioButton rbtnType = grpMCMotionType.Controls["rbtn" + strLine.Trim()] as RadioButton;
+				RadioButton rbtnType = grpMCMotionType.Controls["rbtn" + strLine.Trim().Split(' ')[0]] as RadioButton;
 				if (strPart.Length == 2 && intIdx >= 0 && intIdx < txtMC.Length)
 				{
 					txtMC[intIdx].Text = strPart[1].Trim();

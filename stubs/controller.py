@@ -301,7 +301,7 @@ class Controller:
         if handler:
             return handler(arg)
         if word in MOTIONS:
-            return self.motion(word)
+            return self.motion(word, arg)
         if word in STOPS:
             self.stop()
             return
@@ -402,7 +402,7 @@ class Controller:
             self.mute = '1'
 
     # motion
-    def motion(self, word):
+    def motion(self, word, arg):
         if self.alarm:
             return self.reply(ERR['alarm'])
         if word in ('MCP', 'MCN'):
@@ -417,7 +417,11 @@ class Controller:
         if word == 'MI':
             self.target = ('to', self.pc + self.p['DIS'])
         elif word == 'MA':
-            self.target = ('to', self.p['DIS'])
+            # MA goes to its operand, or to DIS without one
+            try:
+                self.target = ('to', float(arg) if arg else self.p['DIS'])
+            except ValueError:
+                return self.reply(ERR['invalid'])
         else:
             self.target = ('to', 0.0)
             self.home = word in ('MGHP', 'MGHN')

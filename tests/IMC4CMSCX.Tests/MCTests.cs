@@ -209,6 +209,28 @@ namespace IMC4CMSCX.Tests
         }
 
         [Fact]
+        public void AnMAProfileCarriesItsTargetAndPassesTheSyntaxCheck()
+        {
+            Run(app =>
+            {
+                string file = Path.GetTempFileName();
+                Check(app, "rbtnMA");
+                Enter(app, "txtMCDIS", "3");
+                app.Call("saveMCParam", file);
+                Check(app, "rbtnMI");
+                app.Call("loadMCParam", file);
+                File.Delete(file);
+                Assert.True(Ui.Get(() => app.F<RadioButton>("rbtnMA").Checked));
+                Press(app, "btnMCStartMotion");
+                Still(app, "3.000");
+                Ui.Do(() => app.F<TextBox>("txtPESeqEditor").Text = app.F<TextBox>("txtMCSyntax").Text);
+                foreach (var pass in new[] { "SNchkDef", "SNchk1", "SNchk2", "SNchkUndef" })
+                    app.Call(pass);
+                Assert.Equal(0, app.F<int>("intPESCSNErrCnt"));
+            });
+        }
+
+        [Fact]
         public void ASavedParameterFileLoadsBack()
         {
             Run(app =>
