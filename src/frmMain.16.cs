@@ -165,10 +165,11 @@ namespace SOLVOTEC
 		/// A value box that is left is checked against its range. A refused value (also an empty
 		/// box) gets the last accepted text back and blMCRange keeps Start from sending.
 		/// </summary>
-		private void MCValueLeave(TextBox txtValue, decimal decMin, decimal decMax)
+		private void MCValueLeave(TextBox txtValue)
 		{
+			decimal[] decRange = MCRange(Array.IndexOf(txtMC, txtValue));
 			strTBpre = (string)txtValue.Tag;
-			blMCRange = ValueTextBoxInRange(txtValue, txtValue.Name.Replace("txtMC", ""), decMin, decMax);
+			blMCRange = ValueTextBoxInRange(txtValue, txtValue.Name.Replace("txtMC", ""), decRange[0], decRange[1]);
 			if (blMCRange)
 			{
 				txtValue.Tag = txtValue.Text;
@@ -182,7 +183,30 @@ namespace SOLVOTEC
 			File.WriteAllText(strFile, txtMCSyntax.Text);
 		}
 
-		/// <summary>Reads the NAME=value lines and the motion command of a motion-profile file back into the tab.</summary>
+		/// <summary>The range of the value box txtMC[intIdx] (DIS, VS, VR, TA, TD).</summary>
+		private decimal[] MCRange(int intIdx)
+		{
+			decimal[][] decRange = { new[] { -decMaxpos, decMaxpos }, new[] { 0M, decMaxvel }, new[] { 0.001M, decMaxvel }, new[] { 0.001M, 500M }, new[] { 0.001M, 500M } };
+			return decRange[intIdx];
+		}
+
+		/// <summary>
+		/// A value from a file that the box txtMC[intIdx] would refuse: a character that its key
+		/// filter keeps out (only DIS takes '-'), or a value that MCValueLeave refuses.
+		/// </summary>
+		private bool MCValueRefused(int intIdx, string strValue)
+		{
+			decimal decValue;
+			decimal[] decRange = MCRange(intIdx);
+			return strValue != ValueTextBoxChanged(strValue) || (intIdx > 0 && strValue.Contains("-"))
+				|| !decimal.TryParse(blperiod ? strValue : strValue.Replace('.', ','), out decValue)
+				|| decimal.Round(decValue, 3) != decValue || decValue < decRange[0] || decRange[1] < decValue;
+		}
+
+		/// <summary>
+		/// Reads the NAME=value lines and the motion command of a motion-profile file back into the
+		/// tab. A value that its box would refuse refuses the whole file: the tab keeps its values.
+		/// </summary>
 		private void loadMCParam(string strFile)
 		{
 			if (File.Exists(strFile) == false)
@@ -192,7 +216,21 @@ namespace SOLVOTEC
 				blRcvMBD = false;
 				return;
 			}
-			foreach (string strLine in File.ReadAllLines(strFile))
+			string[] strLines = File.ReadAllLines(strFile);
+			foreach (string strLine in strLines)
+			{
+				string[] strPart = strLine.Trim().Split('=');
+				int intIdx = Array.IndexOf(strAryMC, strPart[0].Trim().ToUpper()) - 2;
+				if (strPart.Length == 2 && intIdx >= 0 && intIdx < txtMC.Length && MCValueRefused(intIdx, strPart[1].Trim()))
+				{
+					blRcvMBD = true;
+					MessageBox.Show(resLang.msgMCParameterEntryError, "Error.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					blRcvMBD = false;
+					strLines = new string[0];
+					break;
+				}
+			}
+			foreach (string strLine in strLines)
 			{
 				string[] strPart = strLine.Trim().Split('=');
 				int intIdx = Array.IndexOf(strAryMC, strPart[0].Trim().ToUpper()) - 2;
@@ -303,7 +341,7 @@ namespace SOLVOTEC
 
 		private void txtMCDIS_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCDIS, -decMaxpos, decMaxpos);
+			MCValueLeave(txtMCDIS);
 		}
 
 		private void txtMCDIS_TextChanged(object sender, EventArgs e)
@@ -329,7 +367,7 @@ namespace SOLVOTEC
 
 		private void txtMCTA_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCTA, 0.001M, 500M);
+			MCValueLeave(txtMCTA);
 		}
 
 		private void txtMCTA_TextChanged(object sender, EventArgs e)
@@ -349,7 +387,7 @@ namespace SOLVOTEC
 
 		private void txtMCTD_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCTD, 0.001M, 500M);
+			MCValueLeave(txtMCTD);
 		}
 
 		private void txtMCTD_TextChanged(object sender, EventArgs e)
@@ -374,7 +412,7 @@ namespace SOLVOTEC
 
 		private void txtMCVR_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCVR, 0.001M, decMaxvel);
+			MCValueLeave(txtMCVR);
 		}
 
 		private void txtMCVR_TextChanged(object sender, EventArgs e)
@@ -394,7 +432,7 @@ namespace SOLVOTEC
 
 		private void txtMCVS_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCVS, 0M, decMaxvel);
+			MCValueLeave(txtMCVS);
 		}
 
 		private void txtMCVS_TextChanged(object sender, EventArgs e)

@@ -231,6 +231,23 @@ namespace IMC4CMSCX.Tests
         }
 
         [Fact]
+        public void AFileWithAValueTheBoxesRefuseIsRefused()
+        {
+            Run(app =>
+            {
+                string file = Path.GetTempFileName(), syntax = Text(app, "txtMCSyntax");
+                foreach (var bad in new[] { "DIS=abc", "VR=-5", "TA=9999", "TD=0.0001", "VS=1,5" })
+                {
+                    File.WriteAllText(file, "hello world\r\nVS=2\r\n" + bad + "\r\nMCP");
+                    app.Start("loadMCParam", file);
+                    Assert.Equal(resLang.msgMCParameterEntryError, Ui.Answer());
+                    Assert.Equal(syntax, Text(app, "txtMCSyntax"));
+                }
+                File.Delete(file);
+            });
+        }
+
+        [Fact]
         public void ASavedParameterFileLoadsBack()
         {
             Run(app =>
