@@ -102,6 +102,8 @@ namespace SOLVOTEC
 			{
 				mccnt = -1;
 				frmIF.closeInfo();
+				// The painting that the closed info window left pending would erase the drawing.
+				Application.DoEvents();
 				calcMCPG();
 			}
 		}
@@ -174,6 +176,11 @@ namespace SOLVOTEC
 			{
 				txtValue.Tag = txtValue.Text;
 			}
+			else
+			{
+				// The painting that the refusal message left pending would erase the drawing.
+				Application.DoEvents();
+			}
 			calcMCPG();
 		}
 
@@ -245,6 +252,8 @@ namespace SOLVOTEC
 					rbtnType.Checked = true;
 				}
 			}
+			// The painting that the file dialog or a message left pending would erase the drawing.
+			Application.DoEvents();
 			calcMCPG();
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -99,6 +100,40 @@ namespace IMC4CMSCX.Tests
                 Check(app, "rbtnMA");
                 Assert.Equal(resLang.mcLblDISMA + " (DIS)", Text(app, "lblMCDIS"));
                 Assert.StartsWith("DIS=100\r\n", Text(app, "txtMCSyntax"));
+            });
+        }
+
+        /// <summary>The drawn pixels of the profile on the screen, a moment after the last drawing.</summary>
+        private static int Drawn(App app)
+        {
+            Thread.Sleep(500);
+            return Ui.Get(() =>
+            {
+                var pic = app.F<PictureBox>("picMCPGCW");
+                using (var bmp = new Bitmap(pic.Width, pic.Height))
+                {
+                    using (var g = Graphics.FromImage(bmp))
+                        g.CopyFromScreen(pic.PointToScreen(Point.Empty), Point.Empty, pic.Size);
+                    return Enumerable.Range(0, pic.Width * pic.Height).Count(i => bmp.GetPixel(i % pic.Width, i / pic.Width).ToArgb() != pic.BackColor.ToArgb());
+                }
+            });
+        }
+
+        [Fact]
+        public void TheProfileIsDrawnWholeAfterTheReadAndARefusal()
+        {
+            Run(app =>
+            {
+                app.Tab(1);
+                app.Tab(0);
+                Ui.Until(() => app.F<int>("mccnt") == -1, "the second read");
+                int read = Drawn(app);
+                app.Click("btnMCPGdraw");
+                Assert.Equal(Drawn(app), read);
+                Type(app, "txtMCVR", "0");
+                app.Start("txtMCVR_Leave", null, EventArgs.Empty);
+                Ui.Answer();
+                Assert.Equal(read, Drawn(app));
             });
         }
 
