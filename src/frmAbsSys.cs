@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Windows.Forms;
 
 namespace SOLVOTEC
@@ -17,7 +16,7 @@ namespace SOLVOTEC
 		private Button btnASSet;
 		private Button btnASClose;
 		private string[] strASName;
-		private Hashtable htASData;
+		private ComboBox[] cmbASSC;
 
 
 		public frmAbsSys(frmMain _frmM)
@@ -64,13 +63,13 @@ namespace SOLVOTEC
 		}
 
 		/// <summary>
-		/// Shows the assignments read from the controller (htData, 0 = unassigned), with the items
-		/// of the System Configuration boxes for the same names (the last item is "unassigned").
+		/// Shows the assignments of the System Configuration boxes for the same names, with their
+		/// items (the last item is "unassigned").
 		/// </summary>
-		public void absSys(string[] strNames, ComboBox[] cmbItems, Hashtable htData)
+		public void absSys(string[] strNames, ComboBox[] cmbItems)
 		{
 			strASName = strNames;
-			htASData = htData;
+			cmbASSC = cmbItems;
 			for (int i = 0; i < cmbAS.Length; i++)
 			{
 				lblAS[i].Text = strNames[i];
@@ -80,30 +79,27 @@ namespace SOLVOTEC
 				{
 					cmbAS[i].Items.Add(item);
 				}
-				int intValue = Convert.ToInt32(htData[strNames[i]]);
-				cmbAS[i].SelectedIndex = intValue == 0 ? cmbAS[i].Items.Count - 1 : intValue - 1;
+				cmbAS[i].SelectedIndex = cmbItems[i].SelectedIndex;
 			}
 			Show();
 			BringToFront();
 		}
 
-		/// <summary>Sends the changed assignments in one line; htData then holds the controller's values.</summary>
+		/// <summary>
+		/// Each changed assignment is chosen in its System Configuration box as a choice there is
+		/// (frmMain.MCABSSet); the window then shows what those boxes hold.
+		/// </summary>
 		private void btnASSet_Click(object sender, EventArgs e)
 		{
-			string strCmd = "";
+			int[] intSCIndex = Array.ConvertAll(cmbASSC, cmb => cmb.SelectedIndex);
 			for (int i = 0; i < cmbAS.Length; i++)
 			{
-				string strValue = cmbAS[i].SelectedIndex == cmbAS[i].Items.Count - 1 ? "0" : (cmbAS[i].SelectedIndex + 1).ToString();
-				if (strValue != Convert.ToString(htASData[strASName[i]]))
+				if (cmbAS[i].SelectedIndex != intSCIndex[i])
 				{
-					strCmd += strASName[i] + " " + strValue + ";";
-					htASData[strASName[i]] = strValue;
+					frmM.MCABSSet(cmbASSC[i], cmbAS[i].SelectedIndex);
 				}
 			}
-			if (strCmd != "")
-			{
-				frmM.SendCmd(strCmd.TrimEnd(';'));
-			}
+			absSys(strASName, cmbASSC);
 		}
 
 		private void btnASClose_Click(object sender, EventArgs e)

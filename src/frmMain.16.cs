@@ -259,7 +259,19 @@ namespace SOLVOTEC
 
 		private void btnMCABSSys_Click(object sender, EventArgs e)
 		{
-			frmAS.absSys(strArySCDABS, cmbSCDABS, htSCdata);
+			frmAS.absSys(strArySCDABS, cmbSCDABS);
+		}
+
+		/// <summary>
+		/// The Absolute System window's Set chooses an assignment in the System Configuration box
+		/// cmbABS as a choice there does: the msgSCAssignmentIO question, the command and the list
+		/// of changes.
+		/// </summary>
+		public void MCABSSet(ComboBox cmbABS, int intIndex)
+		{
+			SCComboEnter(cmbABS, EventArgs.Empty);
+			cmbABS.SelectedIndex = intIndex;
+			cmbSCABSLeave(cmbABS, EventArgs.Empty);
 		}
 
 		private void btnMCLDParam_Click(object sender, EventArgs e)

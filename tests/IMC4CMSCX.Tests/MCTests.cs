@@ -229,9 +229,10 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
                 Assert.Equal("OUT3", Ui.Get(() => box("DOUTCK").Text));
 
+                Action set = () => Ui.Post(() => Ui.All(form()).OfType<Button>().First(b => b.Name == "btnASSet").PerformClick());
                 Ui.Do(() => box("DINP0").SelectedItem = "IN5");
                 Ui.Do(() => box("DOUTCK").SelectedItem = resLang.strSCUnassigned);
-                Ui.Do(() => Ui.All(form()).OfType<Button>().First(b => b.Name == "btnASSet").PerformClick());
+                set();
                 Ui.Until(() => app.Stub.Get("DINP0") == "5" && app.Stub.Get("DOUTCK") == "0", "the new assignments");
                 Assert.Equal("2", app.Stub.Get("DINPR"));
 
@@ -240,6 +241,15 @@ namespace IMC4CMSCX.Tests
                 Press(app, "btnMCABSSys");
                 Ui.Until(() => form() != null, "the window again");
                 Assert.Equal("IN5", Ui.Get(() => box("DINP0").Text));
+
+                // As on the System Configuration tab: an input already assigned is asked about, and
+                // the changes are in the list that Save & Reset takes.
+                Ui.Do(() => box("DINPR").SelectedItem = "IN5");
+                set();
+                Assert.Equal(resLang.msgSCAssignmentIO, Ui.Answer());
+                Ui.Until(() => app.Stub.Get("DINPR") == "5", "DINPR on IN5");
+                Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
+                Assert.Equal(new object[] { "DINP0 0", "DOUTCK 3", "DINPR 2" }, app.F<System.Collections.ArrayList>("lstSCchange").ToArray());
             });
         }
 
