@@ -102,6 +102,8 @@ namespace SOLVOTEC
 			{
 				mccnt = -1;
 				frmIF.closeInfo();
+				// The painting that the closed info window left pending would erase the drawing.
+				Application.DoEvents();
 				calcMCPG();
 			}
 		}
@@ -113,7 +115,8 @@ namespace SOLVOTEC
 
 		/// <summary>
 		/// The motion as sequence lines: the parameters (DIS only for MI and MA) and the motion
-		/// command. Start sends it, and a motion-profile file holds it.
+		/// command, MA with the target as its operand. Start sends it, and a motion-profile file
+		/// holds it.
 		/// </summary>
 		private void MCSyntax()
 		{
@@ -122,7 +125,7 @@ namespace SOLVOTEC
 			{
 				strSyntax += strAryMC[i + 2] + "=" + txtMC[i].Text + "\r\n";
 			}
-			txtMCSyntax.Text = strSyntax + mType;
+			txtMCSyntax.Text = strSyntax + mType + (mType == "MA" ? " " + txtMCDIS.Text : "");
 		}
 
 		private void MCType(RadioButton rbtnType, string strType)
@@ -164,13 +167,19 @@ namespace SOLVOTEC
 		/// A value box that is left is checked against its range. A refused value (also an empty
 		/// box) gets the last accepted text back and blMCRange keeps Start from sending.
 		/// </summary>
-		private void MCValueLeave(TextBox txtValue, decimal decMin, decimal decMax)
+		private void MCValueLeave(TextBox txtValue)
 		{
+			decimal[] decRange = MCRange(Array.IndexOf(txtMC, txtValue));
 			strTBpre = (string)txtValue.Tag;
-			blMCRange = ValueTextBoxInRange(txtValue, txtValue.Name.Replace("txtMC", ""), decMin, decMax);
+			blMCRange = ValueTextBoxInRange(txtValue, txtValue.Name.Replace("txtMC", ""), decRange[0], decRange[1]);
 			if (blMCRange)
 			{
 				txtValue.Tag = txtValue.Text;
+			}
+			else
+			{
+				// The painting that the refusal message left pending would erase the drawing.
+				Application.DoEvents();
 			}
 			calcMCPG();
 		}
@@ -181,7 +190,30 @@ namespace SOLVOTEC
 			File.WriteAllText(strFile, txtMCSyntax.Text);
 		}
 
-		/// <summary>Reads the NAME=value lines and the motion command of a motion-profile file back into the tab.</summary>
+		/// <summary>The range of the value box txtMC[intIdx] (DIS, VS, VR, TA, TD).</summary>
+		private decimal[] MCRange(int intIdx)
+		{
+			decimal[][] decRange = { new[] { -decMaxpos, decMaxpos }, new[] { 0M, decMaxvel }, new[] { 0.001M, decMaxvel }, new[] { 0.001M, 500M }, new[] { 0.001M, 500M } };
+			return decRange[intIdx];
+		}
+
+		/// <summary>
+		/// A value from a file that the box txtMC[intIdx] would refuse: a character that its key
+		/// filter keeps out (only DIS takes '-'), or a value that MCValueLeave refuses.
+		/// </summary>
+		private bool MCValueRefused(int intIdx, string strValue)
+		{
+			decimal decValue;
+			decimal[] decRange = MCRange(intIdx);
+			return strValue != ValueTextBoxChanged(strValue) || (intIdx > 0 && strValue.Contains("-"))
+				|| !decimal.TryParse(blperiod ? strValue : strValue.Replace('.', ','), out decValue)
+				|| decimal.Round(decValue, 3) != decValue || decValue < decRange[0] || decRange[1] < decValue;
+		}
+
+		/// <summary>
+		/// Reads the NAME=value lines and the motion command of a motion-profile file back into the
+		/// tab. A value that its box would refuse refuses the whole file: the tab keeps its values.
+		/// </summary>
 		private void loadMCParam(string strFile)
 		{
 			if (File.Exists(strFile) == false)
@@ -191,11 +223,25 @@ namespace SOLVOTEC
 				blRcvMBD = false;
 				return;
 			}
-			foreach (string strLine in File.ReadAllLines(strFile))
+			string[] strLines = File.ReadAllLines(strFile);
+			foreach (string strLine in strLines)
 			{
 				string[] strPart = strLine.Trim().Split('=');
 				int intIdx = Array.IndexOf(strAryMC, strPart[0].Trim().ToUpper()) - 2;
-				RadioButton rbtnType = grpMCMotionType.Controls["rbtn" + strLine.Trim()] as RadioButton;
+				if (strPart.Length == 2 && intIdx >= 0 && intIdx < txtMC.Length && MCValueRefused(intIdx, strPart[1].Trim()))
+				{
+					blRcvMBD = true;
+					MessageBox.Show(resLang.msgMCParameterEntryError, "Error.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					blRcvMBD = false;
+					strLines = new string[0];
+					break;
+				}
+			}
+			foreach (string strLine in strLines)
+			{
+				string[] strPart = strLine.Trim().Split('=');
+				int intIdx = Array.IndexOf(strAryMC, strPart[0].Trim().ToUpper()) - 2;
+				RadioButton rbtnType = grpMCMotionType.Controls["rbtn" + strLine.Trim().Split(' ')[0]] as RadioButton;
 				if (strPart.Length == 2 && intIdx >= 0 && intIdx < txtMC.Length)
 				{
 					txtMC[intIdx].Text = strPart[1].Trim();
@@ -206,12 +252,26 @@ namespace SOLVOTEC
 					rbtnType.Checked = true;
 				}
 			}
+			// The painting that the file dialog or a message left pending would erase the drawing.
+			Application.DoEvents();
 			calcMCPG();
 		}
 
 		private void btnMCABSSys_Click(object sender, EventArgs e)
 		{
-			frmAS.absSys(strArySCDABS, cmbSCDABS, htSCdata);
+			frmAS.absSys(strArySCDABS, cmbSCDABS);
+		}
+
+		/// <summary>
+		/// The Absolute System window's Set chooses an assignment in the System Configuration box
+		/// cmbABS as a choice there does: the msgSCAssignmentIO question, the command and the list
+		/// of changes.
+		/// </summary>
+		public void MCABSSet(ComboBox cmbABS, int intIndex)
+		{
+			SCComboEnter(cmbABS, EventArgs.Empty);
+			cmbABS.SelectedIndex = intIndex;
+			cmbSCABSLeave(cmbABS, EventArgs.Empty);
 		}
 
 		private void btnMCLDParam_Click(object sender, EventArgs e)
@@ -302,7 +362,7 @@ namespace SOLVOTEC
 
 		private void txtMCDIS_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCDIS, -decMaxpos, decMaxpos);
+			MCValueLeave(txtMCDIS);
 		}
 
 		private void txtMCDIS_TextChanged(object sender, EventArgs e)
@@ -328,7 +388,7 @@ namespace SOLVOTEC
 
 		private void txtMCTA_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCTA, 0.001M, 500M);
+			MCValueLeave(txtMCTA);
 		}
 
 		private void txtMCTA_TextChanged(object sender, EventArgs e)
@@ -348,7 +408,7 @@ namespace SOLVOTEC
 
 		private void txtMCTD_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCTD, 0.001M, 500M);
+			MCValueLeave(txtMCTD);
 		}
 
 		private void txtMCTD_TextChanged(object sender, EventArgs e)
@@ -373,7 +433,7 @@ namespace SOLVOTEC
 
 		private void txtMCVR_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCVR, 0.001M, decMaxvel);
+			MCValueLeave(txtMCVR);
 		}
 
 		private void txtMCVR_TextChanged(object sender, EventArgs e)
@@ -393,7 +453,7 @@ namespace SOLVOTEC
 
 		private void txtMCVS_Leave(object sender, EventArgs e)
 		{
-			MCValueLeave(txtMCVS, 0M, decMaxvel);
+			MCValueLeave(txtMCVS);
 		}
 
 		private void txtMCVS_TextChanged(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -102,6 +103,40 @@ namespace IMC4CMSCX.Tests
             });
         }
 
+        /// <summary>The drawn pixels of the profile on the screen, a moment after the last drawing.</summary>
+        private static int Drawn(App app)
+        {
+            Thread.Sleep(500);
+            return Ui.Get(() =>
+            {
+                var pic = app.F<PictureBox>("picMCPGCW");
+                using (var bmp = new Bitmap(pic.Width, pic.Height))
+                {
+                    using (var g = Graphics.FromImage(bmp))
+                        g.CopyFromScreen(pic.PointToScreen(Point.Empty), Point.Empty, pic.Size);
+                    return Enumerable.Range(0, pic.Width * pic.Height).Count(i => bmp.GetPixel(i % pic.Width, i / pic.Width).ToArgb() != pic.BackColor.ToArgb());
+                }
+            });
+        }
+
+        [Fact]
+        public void TheProfileIsDrawnWholeAfterTheReadAndARefusal()
+        {
+            Run(app =>
+            {
+                app.Tab(1);
+                app.Tab(0);
+                Ui.Until(() => app.F<int>("mccnt") == -1, "the second read");
+                int read = Drawn(app);
+                app.Click("btnMCPGdraw");
+                Assert.Equal(Drawn(app), read);
+                Type(app, "txtMCVR", "0");
+                app.Start("txtMCVR_Leave", null, EventArgs.Empty);
+                Ui.Answer();
+                Assert.Equal(read, Drawn(app));
+            });
+        }
+
         [Fact]
         public void RefusedValuesGetTheOldValueBackAndBlockStart()
         {
@@ -194,9 +229,10 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
                 Assert.Equal("OUT3", Ui.Get(() => box("DOUTCK").Text));
 
+                Action set = () => Ui.Post(() => Ui.All(form()).OfType<Button>().First(b => b.Name == "btnASSet").PerformClick());
                 Ui.Do(() => box("DINP0").SelectedItem = "IN5");
                 Ui.Do(() => box("DOUTCK").SelectedItem = resLang.strSCUnassigned);
-                Ui.Do(() => Ui.All(form()).OfType<Button>().First(b => b.Name == "btnASSet").PerformClick());
+                set();
                 Ui.Until(() => app.Stub.Get("DINP0") == "5" && app.Stub.Get("DOUTCK") == "0", "the new assignments");
                 Assert.Equal("2", app.Stub.Get("DINPR"));
 
@@ -205,6 +241,54 @@ namespace IMC4CMSCX.Tests
                 Press(app, "btnMCABSSys");
                 Ui.Until(() => form() != null, "the window again");
                 Assert.Equal("IN5", Ui.Get(() => box("DINP0").Text));
+
+                // As on the System Configuration tab: an input already assigned is asked about, and
+                // the changes are in the list that Save & Reset takes.
+                Ui.Do(() => box("DINPR").SelectedItem = "IN5");
+                set();
+                Assert.Equal(resLang.msgSCAssignmentIO, Ui.Answer());
+                Ui.Until(() => app.Stub.Get("DINPR") == "5", "DINPR on IN5");
+                Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
+                Assert.Equal(new object[] { "DINP0 0", "DOUTCK 3", "DINPR 2" }, app.F<System.Collections.ArrayList>("lstSCchange").ToArray());
+            });
+        }
+
+        [Fact]
+        public void AnMAProfileCarriesItsTargetAndPassesTheSyntaxCheck()
+        {
+            Run(app =>
+            {
+                string file = Path.GetTempFileName();
+                Check(app, "rbtnMA");
+                Enter(app, "txtMCDIS", "3");
+                app.Call("saveMCParam", file);
+                Check(app, "rbtnMI");
+                app.Call("loadMCParam", file);
+                File.Delete(file);
+                Assert.True(Ui.Get(() => app.F<RadioButton>("rbtnMA").Checked));
+                Press(app, "btnMCStartMotion");
+                Still(app, "3.000");
+                Ui.Do(() => app.F<TextBox>("txtPESeqEditor").Text = app.F<TextBox>("txtMCSyntax").Text);
+                foreach (var pass in new[] { "SNchkDef", "SNchk1", "SNchk2", "SNchkUndef" })
+                    app.Call(pass);
+                Assert.Equal(0, app.F<int>("intPESCSNErrCnt"));
+            });
+        }
+
+        [Fact]
+        public void AFileWithAValueTheBoxesRefuseIsRefused()
+        {
+            Run(app =>
+            {
+                string file = Path.GetTempFileName(), syntax = Text(app, "txtMCSyntax");
+                foreach (var bad in new[] { "DIS=abc", "VR=-5", "TA=9999", "TD=0.0001", "VS=1,5" })
+                {
+                    File.WriteAllText(file, "hello world\r\nVS=2\r\n" + bad + "\r\nMCP");
+                    app.Start("loadMCParam", file);
+                    Assert.Equal(resLang.msgMCParameterEntryError, Ui.Answer());
+                    Assert.Equal(syntax, Text(app, "txtMCSyntax"));
+                }
+                File.Delete(file);
             });
         }
 
