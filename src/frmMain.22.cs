@@ -35,9 +35,14 @@ namespace SOLVOTEC
 		/// <summary>
 		/// Shows the alarm window and asks for the history. The lines go to frmALM.AM_Rcv (tabno
 		/// 10) until the ALARM line after the list, then AM_End gives the replies back to the tab.
+		/// Refused, as a tab change is, while a transfer, a scan or a save runs.
 		/// </summary>
 		private void btnCMNAlm_Click(object sender, EventArgs e)
 		{
+			if (blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD)
+			{
+				return;
+			}
 			frmALM.Show();
 			frmALM.BringToFront();
 			tabno = 10;

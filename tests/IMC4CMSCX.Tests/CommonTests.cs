@@ -58,6 +58,9 @@ namespace IMC4CMSCX.Tests
                 app.WaitIdle();
                 app.Tab(4);
                 Assert.Equal(4, Ui.Get(() => tabs.SelectedIndex));
+                // Nor is the alarm history asked for while the tab reads.
+                app.Click("btnCMNAlm");
+                Assert.Equal(4, app.F<int>("tabno"));
                 app.WaitIdle();
 
                 // Unsaved System Configuration changes are offered for saving; No leaves them.
