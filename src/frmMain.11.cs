@@ -765,6 +765,14 @@ namespace SOLVOTEC
 																																	}
 																																}
 																															}
+																															else
+																															{
+																																// The empty lower right of System Parameters takes its page's key.
+																																if (strName == "panel5")
+																																{
+																																	strKey = "SCSP";
+																																}
+																															}
 																														}
 																													}
 																												}

@@ -238,6 +238,13 @@ namespace IMC4CMSCX.Tests
                 File.Delete(viewer);
                 File.Delete(args);
 
+                // A right-click (here the menu key) on the empty lower right of System Parameters: that page's help.
+                var panel = app.F<Panel>("panel5");
+                Ui.Do(() => typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { Message.Create(panel.Handle, 0x7B, panel.Handle, (IntPtr)(-1)) }));
+                Assert.Equal("System Parameters", app.F<string>("strCMNConTxtM"));
+                Ui.Do(() => app.F<ContextMenuStrip>("contextMenuStrip1").Close());
+
                 Menu(app, "exitToolStripMenuItem1");
                 Assert.Equal(resLang.msgExit, Ui.Answer("No"));
                 Assert.True(Ui.Get(() => app.Main.Visible));
