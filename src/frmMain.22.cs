@@ -179,7 +179,8 @@ namespace SOLVOTEC
 
 		/// <summary>
 		/// No tab is left while a transfer, a scan or a save runs. Unsaved changes of the System
-		/// Configuration are offered for saving and resetting first.
+		/// Configuration are offered for saving and resetting first; No keeps them on the
+		/// controller and forgets their old values, so the next read shows what it holds.
 		/// </summary>
 		private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
 		{
@@ -193,6 +194,7 @@ namespace SOLVOTEC
 				blRcvMBD = true;
 				DialogResult dr = MessageBox.Show(resLang.msgSaveReset, "Info.", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				blRcvMBD = false;
+				lstSCchange.Clear();
 				if (dr == DialogResult.Yes)
 				{
 					savereset();

@@ -113,7 +113,7 @@ namespace IMC4CMSCX.Tests
         }
 
         [Fact]
-        public void EditsAreSentRefusedWhenBadAndUndoneWhenNotSaved()
+        public void EditsAreSentRefusedWhenBadAndKeptWhenNotSaved()
         {
             using (var app = OpenSC(new App()))
             {
@@ -137,14 +137,15 @@ namespace IMC4CMSCX.Tests
                 Holds(app, "INMCP", "5");
                 Assert.Equal(new[] { "DPR 10.000", "DIRINV 0", "INMCP 0" }, app.F<ArrayList>("lstSCchange").Cast<string>());
 
-                // Leaving without saving: the next read sends the queued old values back (retValue).
+                // Leaving without saving: the controller keeps the edits, and the next read shows them.
                 Ui.Post(() => app.F<TabControl>("tabControl1").SelectedIndex = 0);
                 Assert.Equal(resLang.msgSaveReset, Ui.Answer("No"));
                 Ui.Until(() => app.F<int>("tabno") == 0, "the Motion Creator tab");
                 OpenSC(app);
-                Assert.Equal("10.000", app.Stub.Get("DPR"));
-                Assert.Equal("0", app.Stub.Get("DIRINV"));
-                Assert.Equal("0", app.Stub.Get("INMCP"));
+                Assert.Equal("20.500", app.Stub.Get("DPR"));
+                Assert.Equal("20.500", Ui.Get(() => app.F<TextBox>("txtSCDPR").Text));
+                Assert.Equal("1", app.Stub.Get("DIRINV"));
+                Assert.Equal("5", app.Stub.Get("INMCP"));
                 Assert.Empty(app.F<ArrayList>("lstSCchange"));
                 Assert.True(app.F<bool>("blbinirq"));
             }
