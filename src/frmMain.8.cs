@@ -727,8 +727,12 @@ namespace SOLVOTEC
                 {
                     if (cursor <= intlastIN && cursor != bytSCnum && curssarray.SelectedIndex == ((ComboBox)sender).SelectedIndex && curssarray.SelectedIndex != intUnassigned)
                     {
+                        // Under Mono the combo's Enter runs again as the box closes; Leave and
+                        // Cancel need the index from before the change.
+                        int intPre = intSCCMBpre;
                         DialogResult choice = MessageBox.Show(resLang.msgSCAssignmentIO,
                             "info.", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+                        intSCCMBpre = intPre;
                         //OKだったら
                         if (choice == DialogResult.OK)
                         {

@@ -259,5 +259,22 @@ namespace IMC4CMSCX.Tests
                 Assert.False(Ui.Get(() => app.F<ComboBox>("cmbSCDIN7").Enabled));
             }
         }
+
+        [Fact]
+        public void MovingAnAssignedInputFunctionPutsItOnTheNewInput()
+        {
+            using (var app = OpenSC(new App(), 1))
+            {
+                var combo = app.F<ComboBox>("cmbSCIN5");
+                Ui.Do(() => { app.Main.Activate(); combo.Focus(); Application.DoEvents(); });
+                Ui.Post(() => { app.Set("blSCCmbBoxChanged", true); combo.SelectedIndex = Array.IndexOf(app.F<string[]>("strArySCIN"), "INSTART"); });
+                // Mono runs the combo's Enter again while the question closes.
+                Ui.Until(() => Ui.MessageBoxText() != null, "the question");
+                app.Call("SCComboEnter", combo, EventArgs.Empty);
+                Assert.Equal(resLang.msgSCAssignmentIO, Ui.Answer());
+                app.Call("PressEnter", '\r');
+                Holds(app, "INSTART", "5");
+            }
+        }
     }
 }
