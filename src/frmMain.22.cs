@@ -35,9 +35,14 @@ namespace SOLVOTEC
 		/// <summary>
 		/// Shows the alarm window and asks for the history. The lines go to frmALM.AM_Rcv (tabno
 		/// 10) until the ALARM line after the list, then AM_End gives the replies back to the tab.
+		/// Refused, as a tab change is, while a transfer, a scan or a save runs.
 		/// </summary>
 		private void btnCMNAlm_Click(object sender, EventArgs e)
 		{
+			if (blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD)
+			{
+				return;
+			}
 			frmALM.Show();
 			frmALM.BringToFront();
 			tabno = 10;
@@ -174,7 +179,8 @@ namespace SOLVOTEC
 
 		/// <summary>
 		/// No tab is left while a transfer, a scan or a save runs. Unsaved changes of the System
-		/// Configuration are offered for saving and resetting first.
+		/// Configuration are offered for saving and resetting first; No keeps them on the
+		/// controller and forgets their old values, so the next read shows what it holds.
 		/// </summary>
 		private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
 		{
@@ -188,6 +194,7 @@ namespace SOLVOTEC
 				blRcvMBD = true;
 				DialogResult dr = MessageBox.Show(resLang.msgSaveReset, "Info.", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				blRcvMBD = false;
+				lstSCchange.Clear();
 				if (dr == DialogResult.Yes)
 				{
 					savereset();

@@ -58,6 +58,9 @@ namespace IMC4CMSCX.Tests
                 app.WaitIdle();
                 app.Tab(4);
                 Assert.Equal(4, Ui.Get(() => tabs.SelectedIndex));
+                // Nor is the alarm history asked for while the tab reads.
+                app.Click("btnCMNAlm");
+                Assert.Equal(4, app.F<int>("tabno"));
                 app.WaitIdle();
 
                 // Unsaved System Configuration changes are offered for saving; No leaves them.
@@ -234,6 +237,13 @@ namespace IMC4CMSCX.Tests
                 Ui.Until(() => File.Exists(args) && File.ReadAllText(args).Contains("IMC4CMSCX.chm"), "the help viewer");
                 File.Delete(viewer);
                 File.Delete(args);
+
+                // A right-click (here the menu key) on the empty lower right of System Parameters: that page's help.
+                var panel = app.F<Panel>("panel5");
+                Ui.Do(() => typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { Message.Create(panel.Handle, 0x7B, panel.Handle, (IntPtr)(-1)) }));
+                Assert.Equal("System Parameters", app.F<string>("strCMNConTxtM"));
+                Ui.Do(() => app.F<ContextMenuStrip>("contextMenuStrip1").Close());
 
                 Menu(app, "exitToolStripMenuItem1");
                 Assert.Equal(resLang.msgExit, Ui.Answer("No"));
