@@ -24,6 +24,9 @@ namespace SOLVOTEC
 			ioUnassign();
 			// The read sets the radio button it finds (ACmatch), so its handler always runs.
 			rbtnSCFS.Checked = rbtnSCMS.Checked = rbtnSCAC.Checked = false;
+			// The old values of changes left unsaved (No to the question on leaving, or a Set in the
+			// Absolute System window) are forgotten: the read shows what the controller holds.
+			lstSCchange.Clear();
 			tabno = 4;
 			sccnt = 0;
 			blSCread = true;

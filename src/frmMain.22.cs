@@ -180,7 +180,7 @@ namespace SOLVOTEC
 		/// <summary>
 		/// No tab is left while a transfer, a scan or a save runs. Unsaved changes of the System
 		/// Configuration are offered for saving and resetting first; No keeps them on the
-		/// controller and forgets their old values, so the next read shows what it holds.
+		/// controller.
 		/// </summary>
 		private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
 		{
@@ -194,7 +194,6 @@ namespace SOLVOTEC
 				blRcvMBD = true;
 				DialogResult dr = MessageBox.Show(resLang.msgSaveReset, "Info.", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				blRcvMBD = false;
-				lstSCchange.Clear();
 				if (dr == DialogResult.Yes)
 				{
 					savereset();

@@ -250,6 +250,12 @@ namespace IMC4CMSCX.Tests
                 Ui.Until(() => app.Stub.Get("DINPR") == "5", "DINPR on IN5");
                 Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
                 Assert.Equal(new object[] { "DINP0 0", "DOUTCK 3", "DINPR 2" }, app.F<System.Collections.ArrayList>("lstSCchange").ToArray());
+
+                // The System Configuration tab then shows what the controller holds.
+                app.Tab(4);
+                app.WaitIdle();
+                Assert.Equal("5", app.Stub.Get("DINPR"));
+                Assert.Equal("IN5", Text(app, "cmbSCDINPR"));
             });
         }
 
