@@ -39,7 +39,7 @@ namespace SOLVOTEC
 		/// </summary>
 		private void btnCMNAlm_Click(object sender, EventArgs e)
 		{
-			if (blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD)
+			if (transferRuns())
 			{
 				return;
 			}
@@ -177,6 +177,12 @@ namespace SOLVOTEC
 			}
 		}
 
+		/// <summary>A transfer, a read, a scan or a save runs, or a message box waits.</summary>
+		private bool transferRuns()
+		{
+			return blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD;
+		}
+
 		/// <summary>
 		/// No tab is left while a transfer, a scan or a save runs. Unsaved changes of the System
 		/// Configuration are offered for saving and resetting first; No keeps them on the
@@ -184,7 +190,7 @@ namespace SOLVOTEC
 		/// </summary>
 		private void tabControl1_Selecting(object sender, TabControlCancelEventArgs e)
 		{
-			if (blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD)
+			if (transferRuns())
 			{
 				e.Cancel = true;
 				return;
