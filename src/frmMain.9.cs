@@ -150,13 +150,15 @@ namespace SOLVOTEC
 					{
 						// A clash means another box, other than cmbSCDOUTCK, has the same index
 						// selected. Choosing "unassigned" never clashes. OK unassigns the other
-						// box. Cancel restores intSCCMBpre, the previous selection.
+						// box, on the controller too. Cancel restores intSCCMBpre, the previous
+						// selection.
 						if (((ComboBox)sender).SelectedItem.ToString() != resLang.strSCUnassigned && cmbSCDABS[intCnt] != (ComboBox)sender && cmbSCDABS[intCnt] != cmbSCDOUTCK && cmbSCDABS[intCnt].SelectedIndex == ((ComboBox)sender).SelectedIndex)
 						{
 							if (MessageBox.Show(resLang.msgSCAssignmentIO, "info.", MessageBoxButtons.OKCancel,
 								MessageBoxIcon.Information) == DialogResult.OK)
 							{
 								cmbBoxA.SelectedItem = resLang.strSCUnassigned;
+								cmbSCABSLeave(cmbBoxA, e);
 							}
 							else
 							{

@@ -248,14 +248,16 @@ namespace IMC4CMSCX.Tests
                 set();
                 Assert.Equal(resLang.msgSCAssignmentIO, Ui.Answer());
                 Ui.Until(() => app.Stub.Get("DINPR") == "5", "DINPR on IN5");
+                Assert.Equal("0", app.Stub.Get("DINP0"));
                 Assert.Equal(resLang.strSCUnassigned, Ui.Get(() => box("DINP0").Text));
-                Assert.Equal(new object[] { "DINP0 0", "DOUTCK 3", "DINPR 2" }, app.F<System.Collections.ArrayList>("lstSCchange").ToArray());
+                Assert.Equal(new object[] { "DOUTCK 3", "DINPR 2" }, app.F<System.Collections.ArrayList>("lstSCchange").ToArray());
 
                 // The System Configuration tab then shows what the controller holds.
                 app.Tab(4);
                 app.WaitIdle();
                 Assert.Equal("5", app.Stub.Get("DINPR"));
                 Assert.Equal("IN5", Text(app, "cmbSCDINPR"));
+                Assert.Equal(resLang.strSCUnassigned, Text(app, "cmbSCDINP0"));
             });
         }
 
