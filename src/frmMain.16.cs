@@ -51,6 +51,11 @@ namespace SOLVOTEC
 		/// </summary>
 		private void MC_Rcv()
 		{
+			// RcvData has shown the device error and closed the info dialog: the read stops.
+			if (blError)
+			{
+				mccnt = -1;
+			}
 			if (mccnt < 0)
 			{
 				return;

@@ -180,7 +180,7 @@ namespace SOLVOTEC
 		/// <summary>A transfer, a read, a scan or a save runs, or a message box waits.</summary>
 		private bool transferRuns()
 		{
-			return blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD;
+			return blPEULDL || blSCread || intscanidflag != 0 || strSCmode != "" || blRcvMBD || mccnt >= 0 || blDTRet;
 		}
 
 		/// <summary>

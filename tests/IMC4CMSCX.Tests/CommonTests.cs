@@ -44,10 +44,22 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(2, app.F<int>("tabno"));
                 Assert.Contains("----- Terminal Window -----", app.F<frmDebug>("frmD").strDBGtxt);
                 Assert.Null(Ui.Get(() => app.Main.CancelButton));
-                app.Tab(0);
+                // Nor is a tab left, nor the alarm history asked for, while a tab reads.
+                Ui.Do(() =>
+                {
+                    tabs.SelectedIndex = 0;
+                    tabs.SelectedIndex = 3;
+                    app.F<Button>("btnCMNAlm").PerformClick();
+                });
+                Assert.Equal(0, app.F<int>("tabno"));
+                app.WaitIdle();
                 Assert.Same(app.F<Button>("btnCMNSStop"), Ui.Get(() => app.Main.CancelButton));
                 Assert.Contains("----- Motion Creator -----", app.F<frmDebug>("frmD").strDBGtxt);
-                app.Tab(3);
+                Ui.Do(() =>
+                {
+                    tabs.SelectedIndex = 3;
+                    tabs.SelectedIndex = 2;
+                });
                 Assert.Equal(3, app.F<int>("tabno"));
                 app.WaitIdle();
 
@@ -58,7 +70,6 @@ namespace IMC4CMSCX.Tests
                 app.WaitIdle();
                 app.Tab(4);
                 Assert.Equal(4, Ui.Get(() => tabs.SelectedIndex));
-                // Nor is the alarm history asked for while the tab reads.
                 app.Click("btnCMNAlm");
                 Assert.Equal(4, app.F<int>("tabno"));
                 app.WaitIdle();

@@ -228,10 +228,11 @@ namespace IMC4CMSCX.Tests
             Ui.Until(() => !Application.OpenForms.OfType<frmSerialPortSetting>().Any(f => f.Visible), "the serial port window to close");
         }
 
-        /// <summary>Waits for the scan and the parameter read to end (tabno back to the tab shown).</summary>
+        /// <summary>Waits for the scan and the reads of the tabs to end (tabno back to the tab shown).</summary>
         public void WaitIdle(int timeoutMs = 30000)
         {
             Ui.Until(() => F<int>("intscanidflag") == 0 && !F<bool>("blSCread") && !F<System.Windows.Forms.Timer>("timer2").Enabled
+                && F<int>("mccnt") == -1 && !F<bool>("blDTRet")
                 && F<int>("tabno") == F<TabControl>("tabControl1").SelectedIndex, "the program to be idle", timeoutMs);
         }
 

@@ -19,6 +19,7 @@ namespace IMC4CMSCX.Tests
         /// <summary>The System Configuration tab shown and its read finished.</summary>
         private static App OpenSC(App app, int page = 0)
         {
+            app.WaitIdle();
             app.Tab(4);
             app.WaitIdle();
             Ui.Do(() => app.F<TabControl>("tabConSC").SelectedIndex = page);
