@@ -35,12 +35,19 @@ namespace SOLVOTEC
             {
                 blError = false;
                 frmIF.closeInfo();
+                // A download stops here; on the DALARM path the save and reset after DALARM 1
+                // still run before the tabs are given back.
+                if (strPEmode == "download")
+                {
+                    strtextFileDL.Close();
+                    blSCread = blPEDLDALARM;
+                }
                 if (blPEDLDALARM == true)
                 {
                     blPEDLDALARM = false;
                     blPEcrlf = true;
                     strPEmode = "dalarm01";
-                    SendCmd("\x1B\x1Bdalarm 1");
+                    SendCmd("\x1B\x1B" + "dalarm 1");
                 }
                 else if ((strPEmode == "ed2iim") || (strPEmode == "ed2iimi") || (strPEmode == "download") || (strPEmode == "upload"))
                 {
@@ -48,11 +55,6 @@ namespace SOLVOTEC
                     SendCmd("\x1B\x1B");
                     blPETerror = true;
                     strRcv = "";
-                    if (strPEmode == "download")
-                    {
-                        strtextFileDL.Close();
-                        blSCread = false;
-                    }
                     Dalarm1();
                     modeout();
                 }

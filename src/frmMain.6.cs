@@ -278,6 +278,7 @@ namespace SOLVOTEC
                     frmPEDL.ShowDialog();
                     // Mono leaves the other windows disabled when a modal dialog hides itself.
                     this.Enabled = true;
+                    frmPESD.Enabled = true;
                     blRcvMBD = false;
                 }
             }
@@ -416,6 +417,11 @@ namespace SOLVOTEC
                             {
                                 txtline = txtPESeqEditor.Lines[cnt].Remove(0, 6) + "\r\n";
                             }
+                        }
+                        else
+                        {
+                            // Any other prefix, such as "(1)", is kept as it stands.
+                            txtline = txtPESeqEditor.Lines[cnt] + "\r\n";
                         }
                         // A line that held only a prefix becomes empty and is dropped.
                         if (txtline != "\r\n")
@@ -732,6 +738,7 @@ namespace SOLVOTEC
             else
             {
                 modeout();
+                Dalarm1();
             }
             blRcvMBD = false;
         }

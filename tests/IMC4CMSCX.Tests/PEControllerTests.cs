@@ -107,6 +107,7 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(resLang.msgPEDLSeqOverWrite, Ui.Answer("Yes"));
                 Ui.Until(() => app.Stub.Ctl("seq 3") == "VR=20|MI|MA", "sequence 3 replaced");
                 Idle(app);
+                Assert.True(Ui.Get(() => Dir(app).Enabled));
 
                 // Run: the editor as 99 ("Scratch"); then again over the old 99, and "run 99" after the question.
                 Ui.Do(() => app.F<TextBox>("txtPESeqEditor").Text = "MI\r\n");
@@ -134,6 +135,17 @@ namespace IMC4CMSCX.Tests
                 Idle(app);
                 Assert.Equal("1", app.Stub.Get("DALARM"));
                 Assert.Equal("VR=0.5|DIS=100|MI", app.Stub.Ctl("seq 4"));
+
+                // No to the overwrite ends the path with DALARM 1 too.
+                app.Stub.Ctl("alarm 110");
+                app.Click("btnPEDLSeqEd2ZALVORIO");
+                Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
+                Reset(app);
+                NumberName("4", "al");
+                Assert.Equal(resLang.msgPEDLSeqOverWrite, Ui.Answer("No"));
+                Reset(app);
+                Idle(app);
+                Assert.Equal("1", app.Stub.Get("DALARM"));
             }
         }
 
@@ -233,6 +245,27 @@ namespace IMC4CMSCX.Tests
             File.Delete(file);
         }
 
+        /// <summary>Download of the sequences in driver alarm 6E: DALARM 0, save and reset, then the file.</summary>
+        private static void DownloadInAlarm(App app, string text)
+        {
+            var file = TempFile();
+            File.WriteAllText(file, text);
+            try
+            {
+                app.Stub.Ctl("alarm 110");
+                app.Click("btnPEDLseq");
+                Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
+                Reset(app);
+                Assert.Equal("0", app.Stub.Get("DALARM"));
+                FileDialog(app, "openFileDialog1", file);
+                Ui.Until(() => app.F<string>("strPEDLfilename") == file, "the file opened");
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         private static string TempFile()
         {
             return Path.Combine(Path.GetTempPath(), "pe-" + Guid.NewGuid().ToString("N") + ".txt");
@@ -308,30 +341,21 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(seqs, Upload(app, "btnPEUPseq"));
 
                 // Driver alarm 6E: DALARM 0, save and reset, the download, then DALARM 1, save and reset.
-                app.Stub.Ctl("alarm 110");
-                var file = TempFile();
-                File.WriteAllText(file, "# ---- Sequence Data Start ----\r\nSequence: 2 \"a\" \r\n(  1) MI\r\n");
-                try
-                {
-                    app.Click("btnPEDLseq");
-                    Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
-                    Reset(app);
-                    Assert.Equal("0", app.Stub.Get("DALARM"));
-                    FileDialog(app, "openFileDialog1", file);
-                    Reset(app);
-                    Idle(app);
-                }
-                finally
-                {
-                    File.Delete(file);
-                }
+                DownloadInAlarm(app, "# ---- Sequence Data Start ----\r\nSequence: 2 \"a\" \r\n(  1) MI\r\n");
+                Reset(app);
+                Idle(app);
                 Assert.Equal("1", app.Stub.Get("DALARM"));
                 Assert.Equal("2:a:3:0 12::9:1", app.Stub.Ctl("seqs"));
 
-                // The locked sequence 12 refuses "edit 12": the download ends, and tabs can be changed.
-                Download(app, "btnPEDLseq", seqs);
+                // The locked sequence 12 refuses "edit 12": the download ends with DALARM 1, the
+                // file is closed, and tabs can be changed.
+                DownloadInAlarm(app, seqs);
                 Ui.Answer();
+                Reset(app);
                 Idle(app);
+                Assert.Equal("1", app.Stub.Get("DALARM"));
+                Assert.Null(app.F<StreamReader>("strtextFileDL").BaseStream);
+                Assert.False(app.F<bool>("blCMNAlmChkNo"));
                 app.Tab(3);
                 Assert.Equal(3, app.F<TabControl>("tabControl1").SelectedIndex);
             }

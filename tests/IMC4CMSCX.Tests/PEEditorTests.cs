@@ -49,20 +49,20 @@ namespace IMC4CMSCX.Tests
         public void HandWrittenSequenceLoadsRenumbersIsReplacedAndSaved()
         {
             string file = Path.Combine(dir, "seq.txt");
-            File.WriteAllText(file, "DIS=10\r\nvr=1\r\n   \r\nMI\r\nEND\r\n");
+            File.WriteAllText(file, "DIS=10\r\nvr=1\r\n   \r\n(1) MI\r\nEND\r\n");
             using (var app = Offline())
             {
                 Ui.Do(() => app.F<Label>("lblPEseq").Text = "Seq: 3  \"old\"");
                 app.Call("PELDSeq", file);
-                Assert.Equal("DIS=10\r\nvr=1\r\n   \r\nMI\r\nEND\r\n", Editor(app));
+                Assert.Equal("DIS=10\r\nvr=1\r\n   \r\n(1) MI\r\nEND\r\n", Editor(app));
                 Assert.Equal("Seq: \"Name it later\"", Ui.Get(() => app.F<Label>("lblPEseq").Text));
 
                 app.Click("btnPERenum");
                 Assert.Equal(resLang.msgPErenum, Ui.Answer("No"));
-                Assert.Equal("DIS=10\r\nvr=1\r\n   \r\nMI\r\nEND\r\n", Editor(app));
+                Assert.Equal("DIS=10\r\nvr=1\r\n   \r\n(1) MI\r\nEND\r\n", Editor(app));
                 app.Click("btnPERenum");
                 Ui.Answer("Yes");
-                Ui.Until(() => app.F<TextBox>("txtPESeqEditor").Text == "(  1) DIS=10\r\n(  2) vr=1\r\n(  3) MI\r\n(  4) END\r\n", "the renumbered lines");
+                Ui.Until(() => app.F<TextBox>("txtPESeqEditor").Text == "(  1) DIS=10\r\n(  2) vr=1\r\n(  3) (1) MI\r\n(  4) END\r\n", "the renumbered lines");
 
                 app.Click("btnPEReplace");
                 var fr = Ui.Get(() => Application.OpenForms.OfType<frmPESEFindReplace>().Single(f => f.Visible));
@@ -76,7 +76,7 @@ namespace IMC4CMSCX.Tests
                     replace.PerformClick();
                     fr.Close();
                 });
-                Assert.Equal("(  1) DIS=10\r\n(  2) VR=2.5\r\n(  3) MI\r\n(  4) END\r\n", Editor(app));
+                Assert.Equal("(  1) DIS=10\r\n(  2) VR=2.5\r\n(  3) (1) MI\r\n(  4) END\r\n", Editor(app));
                 Assert.False(Ui.Get(() => fr.IsDisposed || fr.Visible));
                 app.Click("btnPEReplace");
                 Ui.Until(() => fr.Visible, "Find / Replace shown again");
