@@ -126,27 +126,29 @@ namespace IMC4CMSCX.Tests
                 app.Call("SendCmdwoEOL", "\x1b");
 
                 // Driver alarm 6E: DALARM 0, save and reset, number and name, the write, then DALARM 1.
-                app.Stub.Ctl("alarm 110");
-                app.Click("btnPEDLSeqEd2ZALVORIO");
-                Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
-                Reset(app);
-                NumberName("4", "al");
+                WriteInAlarm(app);
                 Reset(app);
                 Idle(app);
                 Assert.Equal("1", app.Stub.Get("DALARM"));
                 Assert.Equal("VR=0.5|DIS=100|MI", app.Stub.Ctl("seq 4"));
 
                 // No to the overwrite ends the path with DALARM 1 too.
-                app.Stub.Ctl("alarm 110");
-                app.Click("btnPEDLSeqEd2ZALVORIO");
-                Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
-                Reset(app);
-                NumberName("4", "al");
+                WriteInAlarm(app);
                 Assert.Equal(resLang.msgPEDLSeqOverWrite, Ui.Answer("No"));
                 Reset(app);
                 Idle(app);
                 Assert.Equal("1", app.Stub.Get("DALARM"));
             }
+        }
+
+        /// <summary>"Editor => controller" in driver alarm 6E: DALARM 0, save and reset, then number 4 and name "al".</summary>
+        private static void WriteInAlarm(App app)
+        {
+            app.Stub.Ctl("alarm 110");
+            app.Click("btnPEDLSeqEd2ZALVORIO");
+            Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
+            Reset(app);
+            NumberName("4", "al");
         }
 
         [Fact]
