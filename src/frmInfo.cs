@@ -34,10 +34,9 @@ namespace SOLVOTEC {
 
         public void intoIFBprgIFmax(string strinfo, int prgValue, int barmax) {
             lblIFBlue.Text = strinfo;
-            // Value is set before Maximum, so prgValue must fit the old range or the setter
-            // throws.
-            prgIF.Value = prgValue;
+            // Maximum is set first, so prgValue need only fit the new range.
             prgIF.Maximum = barmax;
+            prgIF.Value = prgValue;
         }
 
         public void closeInfo() {

@@ -36,8 +36,8 @@ namespace SOLVOTEC {
         /// </summary>
         private void doDL() {
             bool chk = true;
-            if (this.txtPEDLName.Text != "") {
-                if (this.txtPEDLName.Text.Length >= 2) {
+            if (this.txtPEDLName.Text.Trim() != "") {
+                if (this.txtPEDLName.Text.Trim().Length >= 2) {
                     // Names beginning with N_, n_, S_ or s_ are rejected.
                     if (this.txtPEDLName.Text.Trim().Substring(0, 2).Contains("N_") || this.txtPEDLName.Text.Trim().Substring(0, 2).Contains("n_")
                         || this.txtPEDLName.Text.Trim().Substring(0, 2).Contains("S_") || this.txtPEDLName.Text.Trim().Substring(0, 2).Contains("s_")) {

@@ -28,8 +28,8 @@ namespace SOLVOTEC
         {
             var burl = true;
 
-            // An empty name does nothing and shows no message.
-            if (txtPESDRNNewName.Text != "")
+            // An empty name, or one of spaces only, does nothing and shows no message.
+            if (txtPESDRNNewName.Text.Trim() != "")
             {
                 for (var z = 0; z < frmPESD.lstPESDSeqName.Count; z++)
                 {
@@ -46,7 +46,7 @@ namespace SOLVOTEC
                 }
 
                 // Blocks names starting with N_ or S_ in either case.
-                if (txtPESDRNNewName.Text.Length >= 2)
+                if (txtPESDRNNewName.Text.Trim().Length >= 2)
                     if (txtPESDRNNewName.Text.Trim().Substring(0, 2).Contains("N_") ||
                         txtPESDRNNewName.Text.Trim().Substring(0, 2).Contains("n_") ||
                         txtPESDRNNewName.Text.Trim().Substring(0, 2).Contains("S_") ||

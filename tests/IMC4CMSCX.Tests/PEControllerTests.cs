@@ -164,9 +164,24 @@ namespace IMC4CMSCX.Tests
                 Assert.Equal(new[] { "1 home 10", "12 <nameless> 12" }, DirRows(app));
                 Assert.False(app.F<bool>("blbinirq"));
 
-                // Rename the selected first row.
+                // Rename the selected first row: a name of spaces does nothing, one that starts
+                // with a digit after a space is refused, then the new name.
                 DirButton(app, "Rename");
                 Ui.Until(() => Application.OpenForms.OfType<frmPESDRen>().Any(f => f.Visible), "the rename dialog");
+                Ui.Do(() =>
+                {
+                    var rn = Application.OpenForms.OfType<frmPESDRen>().First();
+                    rn.txtPESDRNNewName.Text = "   ";
+                    Field<Button>(rn, "btnPESDRNRen").PerformClick();
+                    Assert.True(rn.Visible);
+                });
+                Ui.Post(() =>
+                {
+                    var rn = Application.OpenForms.OfType<frmPESDRen>().First();
+                    rn.txtPESDRNNewName.Text = " 1";
+                    Field<Button>(rn, "btnPESDRNRen").PerformClick();
+                });
+                Assert.Equal(resLang.msgPEDLSeq2, Ui.Answer());
                 Ui.Post(() =>
                 {
                     var rn = Application.OpenForms.OfType<frmPESDRen>().First();
