@@ -84,6 +84,7 @@ namespace SOLVOTEC
                 if (strPESCEdLine == "")
                 {
                     SNErrorAdd(resLang.SNerr03, "=", txtPESeqEditor.Lines[intPESCSNLineCnt]);
+                    return blA;
                 }
                 else
                 {
@@ -1056,12 +1057,12 @@ namespace SOLVOTEC
                                 if (strPESCEdLine[0] == '0' || strPESCEdLine[0] == '1')
                                 {
                                     strPESCEdLine = strPESCEdLine.Substring(1);
-                                    if (strPESCEdLine[0] == ' ')
+                                    if (strPESCEdLine.Length > 0 && strPESCEdLine[0] == ' ')
                                     {
                                         strPESCEdLine = strPESCEdLine.Trim();
                                         strSNd = strPESCEdLine.ToUpper()[0].ToString();
                                         strPESCEdLine = strPESCEdLine.Substring(1).Trim();
-                                        if (strPESCEdLine[0] == '=')
+                                        if (strPESCEdLine.Length > 0 && strPESCEdLine[0] == '=')
                                         {
                                             strPESCEdLine = strPESCEdLine.Substring(1).Trim();
                                             SNParseEdLine();
@@ -1166,6 +1167,14 @@ namespace SOLVOTEC
                         {
                             blA = true;
                         }
+                        else
+                        {
+                            SNErrorAdd(resLang.SNerr12, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
+                        }
+                    }
+                    else
+                    {
+                        SNErrorAdd(resLang.SNerr12, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
                     }
                 }
             }

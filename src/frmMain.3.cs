@@ -113,16 +113,17 @@ namespace SOLVOTEC
             // time and in the order they arrived.
             ReceiveDataDelegateInt Disp2DataRcv = new ReceiveDataDelegateInt(RcvData);
 
-            // The buffer is sized from one BytesToRead reading. If the Read fails, the buffer
-            // keeps its zeros and those zeros are still passed on.
+            // The buffer is sized from one BytesToRead reading and read to that size. Only the
+            // bytes the Read returns are passed on; a failed Read passes none.
             byte[] rcvBuf = new byte[safeSerialPort1.BytesToRead];
+            int intRead = 0;
             try
             {
-                safeSerialPort1.Read(rcvBuf, 0, safeSerialPort1.BytesToRead);
+                intRead = safeSerialPort1.Read(rcvBuf, 0, rcvBuf.Length);
             }
             catch { }
 
-            for (int i = 0; i < rcvBuf.Length; i++)
+            for (int i = 0; i < intRead; i++)
             {
                 try
                 {
@@ -1062,9 +1063,9 @@ namespace SOLVOTEC
                 else if (strRcv.Contains("SCX1") == true)
                 {
                     strRcvTemp = strRcv.Remove(0, strRcv.IndexOf('S'));		//None before 'S'
-                    // For SCX1, the model name is the first 5 characters of the reply and there is
-                    // no unit number.
-                    lblCMNModelName.Text = strRcv.Substring(0, 5);
+                    // For SCX1, the model name is the first 5 characters of the reply from its 'S'
+                    // on, and there is no unit number.
+                    lblCMNModelName.Text = strRcvTemp.Substring(0, 5);
                     intCMNCMNo = 0;
                     blCMNScanID = true;
 

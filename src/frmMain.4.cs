@@ -559,6 +559,10 @@ namespace SOLVOTEC
                 lblMCPGxSEC.Text = "";
                 lblMCPG0.Text = "";
             }
+            // Every graphics is released, whichever branch drew; one already disposed is left as
+            // it is.
+            foreach (Graphics gr in new Graphics[] { grMCPG1, grMCPG2, grMCPG3, grMCPG4, grMCPG5, grMCPG6, grMCPG7, grMCPG8, grMCPG9, grMCPG10, grMCPG11 })
+                gr.Dispose();
         }
         /// <summary>
         /// y軸の最大値を返します

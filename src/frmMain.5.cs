@@ -227,10 +227,8 @@ namespace SOLVOTEC
 						frmIF.closeInfo ();
 						if (!blPENoTerror) {
 							MessageBox.Show (resLang.msgPETranslation + "\r\n\r\n" + strPETransErr, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-							// This flag is only cleared inside the if, so when it is already set
-							// it stays set.
-							blPENoTerror = false;				//noterrorを使用後消さないと、この後他でtranslationerrorできない
 						}
+						blPENoTerror = false;				//noterrorを使用後消さないと、この後他でtranslationerrorできない
 						strPETransErr = "";
 						strRcv = "";			//exitpara中断防止
 						SendCmdwoEOL ("\x1b\x1b");

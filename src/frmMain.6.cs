@@ -28,6 +28,7 @@ namespace SOLVOTEC
 
                     if (strPEFileline == null || !(strPEFileline.Contains("EEprom Data")))
                     {
+                        strtextFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -40,6 +41,7 @@ namespace SOLVOTEC
                         // An SCX10 file needs intCMNCMNo 0.
                         if ((strPEFileline.Contains("-1") && intCMNCMNo != 1) || (strPEFileline.Contains("-2") && intCMNCMNo != 2) || (strPEFileline.Contains("-3") && intCMNCMNo != 3) || (strPEFileline.Contains("-4") && intCMNCMNo != 4) || (strPEFileline.Contains("-5") && intCMNCMNo != 5))
                         {
+                            strtextFileDL.Close();
                             System.Windows.Forms.MessageBox.Show(resLang.strPEDLNotModelMatch, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                             Dalarm1();
                             return;
@@ -47,6 +49,7 @@ namespace SOLVOTEC
                     }
                     if (strPEFileline.Contains("SCX10") && intCMNCMNo != 0)
                     {
+                        strtextFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEDLNotModelMatch, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -56,23 +59,28 @@ namespace SOLVOTEC
                     // must therefore run before the file is reopened for sending.
                     if (!limitSeq())
                     {
+                        strtextFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
                     }
                     infoDialog(resLang.msginfoPEDLAll, resLang.msginfoblueSyspara, false, false, 0, 100);
-                    // limitSeq read the first reader through to the end, so the file is opened
-                    // again to start from the top.
+                    // limitSeq read the first reader through to the end, so it is closed and the
+                    // file opened again to start from the top.
+                    strtextFileDL.Close();
                     strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
                     strPEFileline = strtextFileDL.ReadLine();
 
                     fltdlfirmver = 0;
                     fltdlIMCver = 0;
-                    // Header lines start with '#'. The loop stops on the first line without one,
-                    // and line 202 sends that line as the first download command.
-                    while (strPEFileline[0] == '#')
+                    // Header lines start with '#'; blank lines among them are passed over. The loop
+                    // stops on the first other line, which is sent as the first download command,
+                    // or at the end of the file.
+                    while (strPEFileline.Trim() == "" || strPEFileline[0] == '#')
                     {
                         strPEFileline = strtextFileDL.ReadLine();
+                        if (strPEFileline == null)
+                            break;
                         if (strPEFileline.Contains("Firmware Version:"))
                         {
                             string strver = strPEFileline.Substring(strPEFileline.IndexOf(':') + 1);
@@ -124,11 +132,15 @@ namespace SOLVOTEC
                         }
                     }
 
-                    // Type 0 matches none of the branches below, so nothing is sent and no error
-                    // is shown.
-                    if (fltdlfirmver == 0 && fltdlIMCver == 0)
+                    // Type 0 (no version parses) and a file that ends in its header are refused as
+                    // a wrong file format.
+                    if (strPEFileline == null || (fltdlfirmver == 0 && fltdlIMCver == 0))
                     {
                         bytePEDLallVerType = 0;//#13504
+                        strtextFileDL.Close();
+                        System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        Dalarm1();
+                        return;
                     }
                     else
                     {
@@ -189,6 +201,7 @@ namespace SOLVOTEC
                     }
                     if (bytePEDLallVerType == 4)
                     {
+                        strtextFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLErrorInfo, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -297,6 +310,7 @@ namespace SOLVOTEC
 
                     if (strPEFileline == null || !(strPEFileline.Contains("Sequence Data Start")))
                     {
+                        strtextFileDL.Close();
                         frmIF.closeInfo();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         return;
@@ -304,12 +318,14 @@ namespace SOLVOTEC
 
                     if (!limitSeq())
                     {
+                        strtextFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte + "\n\n maximum bytes: " + intPESEMax.ToString(), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         Dalarm1();
                         return;
                     }
-                    // The file is reopened because limitSeq consumed the reader. The next ReadLine
-                    // skips the "Sequence Data Start" header line.
+                    // The file is closed and reopened because limitSeq consumed the reader. The next
+                    // ReadLine skips the "Sequence Data Start" header line.
+                    strtextFileDL.Close();
                     strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
                     strPEFileline = strtextFileDL.ReadLine();
 
@@ -330,6 +346,7 @@ namespace SOLVOTEC
                     }
                     else
                     {
+                        strtextFileDL.Close();
                         Dalarm1();
                     }
                 }
@@ -605,6 +622,9 @@ namespace SOLVOTEC
                 {
                     strPEFileline = strtextFileDL.ReadLine();
                     intPEDLseqLength = 0;
+                    // A header on the last line has no body to count.
+                    if (strPEFileline == null)
+                        break;
                 }
                 // A line with no ')' gives IndexOf -1, so nothing is removed and the whole line is
                 // counted.

@@ -244,7 +244,7 @@ namespace SOLVOTEC
             }
             else if (fltfirmver > 2)
             {
-                if (intCMNCMNo == 0 && intCMNCMNo == 1 && intCMNCMNo == 3)
+                if (intCMNCMNo == 0 || intCMNCMNo == 1 || intCMNCMNo == 3)
                 {
                     cmbSCACmenu.Enabled = true;
                 }

@@ -17,7 +17,7 @@ namespace SOLVOTEC
 		/// <summary>
 		/// Index intBoxNo + 1 is used because entry 0 of the command tables is not a box. For
 		/// example, box 0 uses entry 1. Choosing the last item clears the signal with value 0 and
-		/// disables the box. The "initdio" and "y" entries are meant to be queued once, followed by
+		/// disables the box. The "INITDIO" and "y" entries are queued once, followed by
 		/// every name in strAry whose htSCdata value is "0".
 		/// </summary>
 		private void cmbSCDIOChange(object sender, int intBoxNo, ComboBox[] cmbAry, string[] strAryIN, string[,] strAryOUT, string[] strAry)
@@ -34,7 +34,7 @@ namespace SOLVOTEC
 
 				if (!lstSCchange.Contains("INITDIO"))
 				{
-					lstSCchange.Add("initdio");
+					lstSCchange.Add("INITDIO");
 					lstSCchange.Add("y");
 					foreach (string str in strAry)
 						if (htSCdata[str].ToString() == "0")

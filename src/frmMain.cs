@@ -238,26 +238,30 @@ namespace SOLVOTEC
 		private void btnDBGlog_Click(object sender, System.EventArgs e)
 		{
 			// blRcvMBD is held true while the dialog is open and the file is written, then reset
-			// to false whether or not a file was saved.
+			// to false whether or not a file was saved, also when the write fails.
 			blRcvMBD = true;
 
-			saveFileDialog1.Filter = "Filename(*.txt)|*.txt";
-			saveFileDialog1.Title = "Save the file";
-			saveFileDialog1.FileName = "*.txt";
-			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+			try
 			{
-				//get the path for the selected file
-				string path = saveFileDialog1.FileName;
-				//create a new IO
-				StreamWriter writer = File.CreateText(path);
-				//Write the string data, and the path.
-				writer.Write(strDBGTemp);
-				//Close the path
-				writer.Close();
-
+				saveFileDialog1.Filter = "Filename(*.txt)|*.txt";
+				saveFileDialog1.Title = "Save the file";
+				saveFileDialog1.FileName = "*.txt";
+				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+				{
+					//get the path for the selected file
+					string path = saveFileDialog1.FileName;
+					//create a new IO, closed when the write ends or fails
+					using (StreamWriter writer = File.CreateText(path))
+					{
+						//Write the string data, and the path.
+						writer.Write(strDBGTemp);
+					}
+				}
 			}
-
-			blRcvMBD=false;
+			finally
+			{
+				blRcvMBD=false;
+			}
 		}
 
 		private void btnDBGehome_Click(object sender, System.EventArgs e)

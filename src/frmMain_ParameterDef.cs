@@ -87,7 +87,7 @@ namespace SOLVOTEC
 				//ﾛｯｸ入力信号
 				strArySCRIN=new string[]{"RINPSTOP","RINMSTOP","RINMGHP","RINPAUSE","RINPAUSECL","RINALMCLR","RINSENSOR","RINHOME","RINLSP","RINLSN","RINPECLR"};
 
-				strArySCRINSC=new string[]{resLang.strRINSC1,resLang.strRINSC2,resLang.strRINSC3,resLang.strRINSC4,resLang.strRINSC6,resLang.strRINSC7,resLang.strRINSC8,resLang.strRINSC9,resLang.strRINSC10,resLang.strRINSC11,resLang.strRINSC12,resLang.strSCUnassigned};
+				strArySCRINSC=new string[]{resLang.strRINSC1,resLang.strRINSC2,resLang.strRINSC3,resLang.strRINSC4,resLang.strRINSC5,resLang.strRINSC7,resLang.strRINSC8,resLang.strRINSC9,resLang.strRINSC10,resLang.strRINSC11,resLang.strRINSC12,resLang.strSCUnassigned};
 
 				//ﾛｯｸ出力信号
 				strArySCROUT=new string[]{"ROUTRUN","ROUTPSTS","ROUTMBFREE"};
@@ -422,8 +422,9 @@ namespace SOLVOTEC
 				}
 			}
 			// For PCON, slot 6 is always emptied and listed as unassigned, even after its fallback
-			// name was added above. Its label is not blanked.
-			if(intCMNCMNo == 0) {//１ブロックで４専用ｺﾏﾝﾄﾞなので一つくらい良いかなって・・・
+			// name was added above; an empty slot 6 is listed by the loop already. Its label is not
+			// blanked.
+			if(intCMNCMNo == 0 && cmbSCDIN6.Items.Count >= 1) {//１ブロックで４専用ｺﾏﾝﾄﾞなので一つくらい良いかなって・・・
 				cmbSCDIN6.Items.Clear();
 				strCMNNADIO+="6";
 			}

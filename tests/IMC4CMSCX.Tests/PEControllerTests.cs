@@ -326,6 +326,10 @@ namespace IMC4CMSCX.Tests
                 app.Tab(1);
                 Download(app, "btnPEDLall", "# SCX10 parameters\r\nUU mm\r\n");
                 Assert.Equal(resLang.msgPEDLFileFormat, Ui.Answer());
+                // A blank line in the header is passed over; a file that ends there is refused and closed.
+                Download(app, "btnPEDLall", "# SCX10 EEprom Data\r\n\r\n# Firmware Version:2.03\r\n");
+                Assert.Equal(resLang.msgPEDLFileFormat, Ui.Answer());
+                Assert.Null(app.F<StreamReader>("strtextFileDL").BaseStream);
 
                 Download(app, "btnPEDLall", all);
                 Reset(app);
@@ -350,6 +354,11 @@ namespace IMC4CMSCX.Tests
                 app.Tab(1);
                 Download(app, "btnPEDLseq", "# SCX10 EEprom Data\r\n");
                 Assert.Equal(resLang.msgPEDLFileFormat, Ui.Answer());
+
+                // A header on the last line is a sequence with no steps.
+                Download(app, "btnPEDLseq", "# ---- Sequence Data Start ----\r\nSequence: 2 \"a\" \r\n(  1) MI\r\nSequence: 3 \"b\" \r\n");
+                Idle(app);
+                Assert.Equal("2:a:3:0 3:b:0:0", app.Stub.Ctl("seqs"));
 
                 app.Stub.Ctl("putseq 5 old MI");
                 Download(app, "btnPEDLseq", seqs);

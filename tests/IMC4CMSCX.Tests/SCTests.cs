@@ -254,6 +254,19 @@ namespace IMC4CMSCX.Tests
                 // Manual on older firmware: only the slots the model has are open.
                 Assert.True(Ui.Get(() => app.F<RadioButton>("rbtnSCMS").Checked && app.F<ComboBox>("cmbSCDIN7").Enabled
                     && !app.F<ComboBox>("cmbSCDIN4").Enabled && !app.F<ComboBox>("cmbSCDINPR").Enabled));
+                // The lock input combos name each function of this firmware's table.
+                Assert.Equal(app.F<string[]>("strArySCRIN").Select(n => n.Substring(3)),
+                    Ui.Get(() => app.F<ComboBox>("cmbSCRIN1").Items.Cast<string>().Take(app.F<string[]>("strArySCRIN").Length).ToArray()));
+                // Unassigning two driver inputs queues one INITDIO and its "y".
+                var list = app.F<ArrayList>("lstSCchange");
+                foreach (var name in new[] { "cmbSCDIN1", "cmbSCDIN7" })
+                {
+                    var combo = app.F<ComboBox>(name);
+                    Ui.Do(() => combo.SelectedIndex = combo.Items.Count - 1);
+                    app.Call("SCDIComboBoxLeave", combo, EventArgs.Empty);
+                }
+                Assert.Equal(new[] { "INITDIO", "y" }, list.Cast<string>().Where(s => s == "INITDIO" || s == "y"));
+                Ui.Do(() => list.Clear());
                 Ui.Do(() => app.F<RadioButton>("rbtnSCFS").Checked = true);
                 Ui.Until(() => app.F<string>("strSCmode") == "" && app.F<bool>("blSCcrlf"), "INITDIO");
                 Assert.Equal("2", app.Stub.Get("DINEND"));

@@ -83,6 +83,13 @@ namespace IMC4CMSCX.Tests
         }
 
         [Theory]
+        [InlineData("EV1 OUT1=1 T=5\nEV2 0\nEV1 OUT1=    1\nEV2 OUT2=1    T", "SNerr12@EV1 OUT1=    1|SNerr40@EV2 OUT2=1    T")]
+        public void EventOutputs(string sequence, string expected)
+        {
+            Check(sequence, expected);
+        }
+
+        [Theory]
         [InlineData("IF (IN1==1)\nMI\nELSE\nMA 0\nENDIF\nWHILE (A<10)\nA=A+1\nBREAKW\nWEND\nLOOP 5\nIF (A!=B)\nBREAKL\nENDIF\nENDL\nIF (IN==300)\nENDIF", "")]
         [InlineData("IF IN1==1\nENDIF\nIF (IN1)\nENDIF\nIF (A<>B)\nENDIF\nIF (A!B)\nENDIF\nIF (IN1==2)\nENDIF\nWHILE\nWEND",
             "SNerr38@IF IN1==1|SNerr39@IF (IN1)|SNerr41@IF (A<>B)|SNerr41@IF (A!B)|SNerr04@IF (IN1==2)|SNerr11@WHILE")]
