@@ -255,8 +255,9 @@ namespace IMC4CMSCX.Tests
                 Assert.True(Ui.Get(() => app.F<RadioButton>("rbtnSCMS").Checked && app.F<ComboBox>("cmbSCDIN7").Enabled
                     && !app.F<ComboBox>("cmbSCDIN4").Enabled && !app.F<ComboBox>("cmbSCDINPR").Enabled));
                 // The lock input combos name each function of this firmware's table.
-                Assert.Equal(app.F<string[]>("strArySCRIN").Select(n => n.Substring(3)),
-                    Ui.Get(() => app.F<ComboBox>("cmbSCRIN1").Items.Cast<string>().Take(app.F<string[]>("strArySCRIN").Length).ToArray()));
+                var rin = app.F<string[]>("strArySCRIN");
+                Assert.Equal(rin.Select(n => n.Substring(3)),
+                    Ui.Get(() => app.F<ComboBox>("cmbSCRIN1").Items.Cast<string>().Take(rin.Length).ToArray()));
                 // Unassigning two driver inputs queues one INITDIO and its "y".
                 var list = app.F<ArrayList>("lstSCchange");
                 foreach (var name in new[] { "cmbSCDIN1", "cmbSCDIN7" })
