@@ -18,6 +18,6 @@ namespace SOLVOTEC
     }
 }
 
-// frmMain.10.cs and frmMain.14.cs name these namespaces in using lines; nothing in them is used.
+// frmMain.SyntaxCheck.cs and frmMain.Delegates.cs name these namespaces in using lines; nothing in them is used.
 namespace iMacros { }
 namespace IMC4CMS { }
