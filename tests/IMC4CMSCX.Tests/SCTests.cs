@@ -287,6 +287,8 @@ namespace IMC4CMSCX.Tests
                 Ui.Until(() => Ui.MessageBoxText() != null, "the question");
                 app.Call("SCComboEnter", combo, EventArgs.Empty);
                 Assert.Equal(resLang.msgSCAssignmentIO, Ui.Answer());
+                // The other input's unassignment is sent once the question has returned.
+                Holds(app, "INSTART", "0");
                 app.Call("PressEnter", '\r');
                 Holds(app, "INSTART", "5");
             }
