@@ -432,7 +432,7 @@ namespace SOLVOTEC
         /// </summary>
         private int SNintVarDecode()
         {
-            int blA = 0;
+            int intA = 0;
             switch (strPESCParseEdLine.ToUpper())
             {
                 case "DPR":
@@ -542,7 +542,7 @@ namespace SOLVOTEC
                     if (strPESCEdLine != "" && strPESCEdLine[0] == '=') //DC#000
                     {
                         SNErrorAdd(resLang.SNerr09, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                        blA = 1;
+                        intA = 1;
                         break;
                     }                    
                     else if (SNblTerminater())
@@ -555,24 +555,24 @@ namespace SOLVOTEC
                     {
                         SNErrorAdd(resLang.SNerr09, strPESCParseEdLine, txtPESeqEditor.Lines[intPESCSNLineCnt]);
                     }
-                    blA = 1;
+                    intA = 1;
                     break;
                 case "KB":
                 case "KBQ"://DC#000                
                     SNErrorAdd(resLang.SNerr10, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                    blA = 2;
+                    intA = 2;
                     break;
                 case "POS[":
                 case "N_":
                 case "S_":
                     SNErrorAdd(resLang.SNerr02, strPESCParseEdLine, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                    blA = 3;
+                    intA = 3;
                     break;
                 default:
-                    blA = 0;
+                    intA = 0;
                     break;
             }
-            return blA;
+            return intA;
         }
         //===================================================
         private bool SNblComment()
