@@ -39,13 +39,13 @@ namespace SOLVOTEC
                 {
                     // Keep the variable name before SNParseEdLine overwrites strPESCParseEdLine,
                     // because SNVarLimits needs it to pick the range.
-                    string strSNlat = strPESCParseEdLine;
+                    string strSNVarName = strPESCParseEdLine;
                     SNParseEdLine();
                     if (strPESCParseEdLine != "")
                     {
                         if (SNblNumber(strPESCParseEdLine, "double"))
                         {
-                            SNVarLimits(strSNlat);
+                            SNVarLimits(strSNVarName);
                             // Equal limits (both 0) means SNVarLimits has no entry for this name,
                             // so the general dblSNMin..dblSNMax range with 3 decimals is used.
                             if (dblSNLimH == dblSNLimL)
@@ -165,11 +165,11 @@ namespace SOLVOTEC
                         }
                     }
                 }
-                // Single operand: strSNlat holds the name on the left of '=' and is used for the
+                // Single operand: strSNVarName holds the name on the left of '=' and is used for the
                 // range lookup. SNParseEdLine then reads the value after it.
                 if (intOpCount == 1)
                 {
-                    string strSNlat = strPESCParseEdLine;
+                    string strSNVarName = strPESCParseEdLine;
                     SNParseEdLine();
                     //DC#000 skip sign symbol (before a variable; a number keeps it for the range check)
                     if ((strPESCParseEdLine[0] == '+' || strPESCParseEdLine[0] == '-') && !SNblNumber(strPESCParseEdLine, "double"))
@@ -182,7 +182,7 @@ namespace SOLVOTEC
                     }
                     else if (SNblNumber(strPESCParseEdLine, "double"))
                     {
-                        SNVarLimits(strSNlat);
+                        SNVarLimits(strSNVarName);
                         if (dblSNLimH == dblSNLimL)//DC#000                                
                         {
                             if (SNintLimit(strPESCParseEdLine, dblSNMin, dblSNMax, 3, true) == 0)
