@@ -12,7 +12,7 @@ namespace SOLVOTEC
         private bool SNblAssignment()
         {
             bool blA = false;
-            bool blSharp = false;
+            bool blNoEqual = false;
             bool blGeta = false;//DC#000
             // chrA is read before the Trim below, so a line that still has a leading space is told
             // apart from one that starts with '='. A bare name (POS[n], N_x) with nothing after it
@@ -22,18 +22,18 @@ namespace SOLVOTEC
             Char chrA = strPESCEdLine[0];
             int intOpPos = -1;
             int intOpCount = 0;
-            int intSharp = 0;
+            int intRightEnd = 0;
             string strTempRightItem = ""; //DC#000
             strPESCEdLine = strPESCEdLine.Trim();
-            // Leading space means a value follows the variable name without '='. blSharp marks
+            // Leading space means a value follows the variable name without '='. blNoEqual marks
             // that form so the '=' branch further down is skipped.
             if (chrA == ' ')
             {
-                blSharp = true;
+                blNoEqual = true;
                 if (strPESCEdLine[0] == '=')
                 {
                     chrA = '=';
-                    blSharp = false;
+                    blNoEqual = false;
                 }
                 else
                 {
@@ -78,7 +78,7 @@ namespace SOLVOTEC
             }
             // '=' form: the right side is either one item (intOpCount 1) or a binary expression
             // (intOpCount 2). intOpCount stays 0 when neither shape is recognised.
-            if (!blSharp && chrA == '=')
+            if (!blNoEqual && chrA == '=')
             {
                 strPESCEdLine = strPESCEdLine.Substring(1);
                 if (strPESCEdLine == "")
@@ -95,18 +95,18 @@ namespace SOLVOTEC
                     {
                         strPESCEdLine = strPESCEdLine.Substring(0, strPESCEdLine.IndexOf('#'));
                     }
-                    // intSharp is the end of the right side: the first ';' or the end of the line.
+                    // intRightEnd is the end of the right side: the first ';' or the end of the line.
                     // It is used later as the upper bound for the Substring calls, so it must stay
                     // an index into strPESCEdLine.
                     if (!strPESCEdLine.Contains(";"))
                     {
-                        intSharp = strPESCEdLine.Length;
+                        intRightEnd = strPESCEdLine.Length;
                     }
                     else
                     {
-                        intSharp = strPESCEdLine.IndexOf(';');
+                        intRightEnd = strPESCEdLine.IndexOf(';');
                     }
-                    strTempRightItem = strPESCEdLine.Substring(0, intSharp);//DC#000
+                    strTempRightItem = strPESCEdLine.Substring(0, intRightEnd);//DC#000
                     // A plain number or a known variable is a single operand and needs no operator
                     // scan. This check comes first so that a signed number like -5 is not read as
                     // a subtraction.
@@ -213,19 +213,19 @@ namespace SOLVOTEC
                 {
                     string strLeft, strRight, strOl = "";
                     string[] strTemp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
-                    // Example: "A + B;" gives intOpPos 2 and intSharp 5, so strLeft is "A" and
+                    // Example: "A + B;" gives intOpPos 2 and intRightEnd 5, so strLeft is "A" and
                     // strRight is "B".
                     strLeft = strPESCEdLine.Substring(0, intOpPos).Trim();
                     if (blGeta) //DC#000
                     {
-                        strRight = strPESCEdLine.Substring(intOpPos + 2, intSharp - intOpPos - 2).Trim();
+                        strRight = strPESCEdLine.Substring(intOpPos + 2, intRightEnd - intOpPos - 2).Trim();
                     }
                     else
                     {
-                        strRight = strPESCEdLine.Substring(intOpPos + 1, intSharp - intOpPos - 1).Trim();
+                        strRight = strPESCEdLine.Substring(intOpPos + 1, intRightEnd - intOpPos - 1).Trim();
                     }
                     // Only the terminator and what follows stay in strPESCEdLine for the caller.
-                    strPESCEdLine = strPESCEdLine.Substring(intSharp);
+                    strPESCEdLine = strPESCEdLine.Substring(intRightEnd);
                     // Any further operator in the right operand means more than one operation on
                     // the line. strOl holds the text from that operator on, for the error message.
                     foreach (string strTemp1 in strTemp)
@@ -276,7 +276,7 @@ namespace SOLVOTEC
                     }
                 }
             }
-            else if (!blSharp)
+            else if (!blNoEqual)
             {
                 // Neither '=' nor a leading space: only a lone terminator is accepted.
                 if (strPESCEdLine[0] == ';')
