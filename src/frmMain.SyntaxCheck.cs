@@ -211,7 +211,7 @@ namespace SOLVOTEC
                 }
                 else if (intOpCount == 2)
                 {
-                    string strLeft, strRight, strOl = "";
+                    string strLeft, strRight, strExtraOp = "";
                     string[] strTemp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
                     // Example: "A + B;" gives intOpPos 2 and intRightEnd 5, so strLeft is "A" and
                     // strRight is "B".
@@ -227,13 +227,13 @@ namespace SOLVOTEC
                     // Only the terminator and what follows stay in strPESCEdLine for the caller.
                     strPESCEdLine = strPESCEdLine.Substring(intRightEnd);
                     // Any further operator in the right operand means more than one operation on
-                    // the line. strOl holds the text from that operator on, for the error message.
+                    // the line. strExtraOp holds the text from that operator on, for the error message.
                     foreach (string strTemp1 in strTemp)
                     {
                         if (strRight.Contains(strTemp1))
                         {
                             intOpCount = 3;
-                            strOl = strRight.Substring(strRight.IndexOf(strTemp1[0]));
+                            strExtraOp = strRight.Substring(strRight.IndexOf(strTemp1[0]));
                             break;
                         }
                     }
@@ -249,7 +249,7 @@ namespace SOLVOTEC
                     // errors.
                     if (intOpCount == 3)
                     {
-                        SNErrorAdd(resLang.SNerr42, strOl, txtPESeqEditor.Lines[intPESCSNLineCnt]);
+                        SNErrorAdd(resLang.SNerr42, strExtraOp, txtPESeqEditor.Lines[intPESCSNLineCnt]);
                     }
                     else if (strRight == "")
                     {
