@@ -837,8 +837,7 @@ namespace SOLVOTEC
                     }
                     else
                     {
-                        bool blC = SNblNumber(strPESCParseEdLine, "double");
-                        if (blC)
+                        if (SNblNumber(strPESCParseEdLine, "double"))
                         {
                             // Wait time is 0 to 500000 with 3 decimals, the same upper bound as
                             // TIMER.
@@ -1188,8 +1187,7 @@ namespace SOLVOTEC
         private bool SNblSeqN(string strData)
         {
             bool blB = false;
-            bool blA = SNblNumber(strData, "int");
-            if (blA)
+            if (SNblNumber(strData, "int"))
             {
                 if (int.Parse(strData) < 0 || int.Parse(strData) > 99)
                 {
