@@ -246,8 +246,8 @@ namespace SOLVOTEC
 					// 1000 would.
 					if (dblMax == this.dblSNMax && intDecimals > 0)
 					{
-						dblMax /= Math.Pow(10.0, (double)intDecimals);
-						dblMin /= Math.Pow(10.0, (double)intDecimals);
+						dblMax /= Math.Pow(10.0, intDecimals);
+						dblMin /= Math.Pow(10.0, intDecimals);
 					}
 					if (double.Parse(strData) > dblMax || double.Parse(strData) < dblMin)
 					{
