@@ -280,12 +280,11 @@ namespace SOLVOTEC
 		private bool SNblNumber(string strData, string strFormat)
 		{
 			bool result = true;
-			string strType;
-			if ((strType = strFormat) != null)
+			if (strFormat != null)
 			{
-				if (!(strType == "int"))
+				if (!(strFormat == "int"))
 				{
-					if (strType == "double")
+					if (strFormat == "double")
 					{
 						try
 						{
