@@ -151,7 +151,6 @@ namespace SOLVOTEC
 		{
 			bool blValid = false;
 			bool blNumber = this.SNblNumber(strData, "double");
-			bool result;
 			if (blNumber)
 			{
 				// blErrSend is false, so a numeric operand out of range or with too many decimals
@@ -160,7 +159,6 @@ namespace SOLVOTEC
 				{
 					blValid = true;
 				}
-				result = blValid;
 			}
 			else
 			{
@@ -188,9 +186,8 @@ namespace SOLVOTEC
 						}
 					}
 				}
-				result = blValid;
 			}
-			return result;
+			return blValid;
 		}
 
 		/// <summary>
