@@ -340,7 +340,7 @@ namespace SOLVOTEC
 		{
 			string strKey = "";
 			ContextMenuStrip contextMenuStrip = (ContextMenuStrip)sender;
-			string strName = contextMenuStrip.SourceControl.Name.ToString();
+			string strName = contextMenuStrip.SourceControl.Name;
 			if (strName.Substring(0, 3).Contains("tab"))
 			{
 				strKey = strName.Replace("tab", "");
@@ -599,23 +599,22 @@ namespace SOLVOTEC
 																											{
 																												if (strKey.Contains("IOttl"))
 																												{
-																													string strSub;
-																													if ((strSub = strKey) != null)
+																													if (strKey != null)
 																													{
 																														// IOttl1 and IOttl5 map to IN, IOttl2 and IOttl6 to
 																														// OUT, IOttl3 to RIN, and IOttl4 to ROUT. Any other
 																														// IOttl suffix is kept as it is.
-																														if (!(strSub == "IOttl1"))
+																														if (!(strKey == "IOttl1"))
 																														{
-																															if (!(strSub == "IOttl5"))
+																															if (!(strKey == "IOttl5"))
 																															{
-																																if (!(strSub == "IOttl2"))
+																																if (!(strKey == "IOttl2"))
 																																{
-																																	if (!(strSub == "IOttl6"))
+																																	if (!(strKey == "IOttl6"))
 																																	{
-																																		if (!(strSub == "IOttl3"))
+																																		if (!(strKey == "IOttl3"))
 																																		{
-																																			if (strSub == "IOttl4")
+																																			if (strKey == "IOttl4")
 																																			{
 																																				strKey = "ROUT";
 																																			}
@@ -652,11 +651,9 @@ namespace SOLVOTEC
 																										{
 																											if (strName.Contains("rbtnSC"))
 																											{
-																												string strCheck;
-																												string strSub = strCheck = strName;
 																												// Only the exact name "rbtnSCAC" maps to ACmenu.
 																												// Every other rbtnSC button maps to SCDIO.
-																												if (strCheck != null && strSub == "rbtnSCAC")
+																												if (strName == "rbtnSCAC")
 																												{
 																													strKey = "ACmenu";
 																												}
@@ -675,12 +672,11 @@ namespace SOLVOTEC
 																												{
 																													if (strName.Contains("pnlSCDIO"))
 																													{
-																														string strSub;
-																														if ((strSub = strName) != null)
+																														if (strName != null)
 																														{
-																															if (!(strSub == "pnlSCDIOI"))
+																															if (!(strName == "pnlSCDIOI"))
 																															{
-																																if (strSub == "pnlSCDIOO")
+																																if (strName == "pnlSCDIOO")
 																																{
 																																	strKey = "DOUT";
 																																}
