@@ -212,7 +212,7 @@ namespace SOLVOTEC
                 else if (intOpCount == 2)
                 {
                     string strLeft, strRight, strExtraOp = "";
-                    string[] strTemp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
+                    string[] strAryOp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
                     // Example: "A + B;" gives intOpPos 2 and intRightEnd 5, so strLeft is "A" and
                     // strRight is "B".
                     strLeft = strPESCEdLine.Substring(0, intOpPos).Trim();
@@ -228,12 +228,12 @@ namespace SOLVOTEC
                     strPESCEdLine = strPESCEdLine.Substring(intRightEnd);
                     // Any further operator in the right operand means more than one operation on
                     // the line. strExtraOp holds the text from that operator on, for the error message.
-                    foreach (string strTemp1 in strTemp)
+                    foreach (string strOp in strAryOp)
                     {
-                        if (strRight.Contains(strTemp1))
+                        if (strRight.Contains(strOp))
                         {
                             intOpCount = 3;
-                            strExtraOp = strRight.Substring(strRight.IndexOf(strTemp1[0]));
+                            strExtraOp = strRight.Substring(strRight.IndexOf(strOp[0]));
                             break;
                         }
                     }
