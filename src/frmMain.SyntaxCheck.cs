@@ -12,7 +12,7 @@ namespace SOLVOTEC
         private bool SNblAssignment()
         {
             bool blA = false;
-            bool blSharp = false;
+            bool blNoEqual = false;
             bool blGeta = false;//DC#000
             // chrA is read before the Trim below, so a line that still has a leading space is told
             // apart from one that starts with '='. A bare name (POS[n], N_x) with nothing after it
@@ -22,30 +22,30 @@ namespace SOLVOTEC
             Char chrA = strPESCEdLine[0];
             int intOpPos = -1;
             int intOpCount = 0;
-            int intSharp = 0;
+            int intRightEnd = 0;
             string strTempRightItem = ""; //DC#000
             strPESCEdLine = strPESCEdLine.Trim();
-            // Leading space means a value follows the variable name without '='. blSharp marks
+            // Leading space means a value follows the variable name without '='. blNoEqual marks
             // that form so the '=' branch further down is skipped.
             if (chrA == ' ')
             {
-                blSharp = true;
+                blNoEqual = true;
                 if (strPESCEdLine[0] == '=')
                 {
                     chrA = '=';
-                    blSharp = false;
+                    blNoEqual = false;
                 }
                 else
                 {
                     // Keep the variable name before SNParseEdLine overwrites strPESCParseEdLine,
                     // because SNVarLimits needs it to pick the range.
-                    string strSNlat = strPESCParseEdLine;
+                    string strSNVarName = strPESCParseEdLine;
                     SNParseEdLine();
                     if (strPESCParseEdLine != "")
                     {
                         if (SNblNumber(strPESCParseEdLine, "double"))
                         {
-                            SNVarLimits(strSNlat);
+                            SNVarLimits(strSNVarName);
                             // Equal limits (both 0) means SNVarLimits has no entry for this name,
                             // so the general dblSNMin..dblSNMax range with 3 decimals is used.
                             if (dblSNLimH == dblSNLimL)
@@ -78,7 +78,7 @@ namespace SOLVOTEC
             }
             // '=' form: the right side is either one item (intOpCount 1) or a binary expression
             // (intOpCount 2). intOpCount stays 0 when neither shape is recognised.
-            if (!blSharp && chrA == '=')
+            if (!blNoEqual && chrA == '=')
             {
                 strPESCEdLine = strPESCEdLine.Substring(1);
                 if (strPESCEdLine == "")
@@ -95,18 +95,18 @@ namespace SOLVOTEC
                     {
                         strPESCEdLine = strPESCEdLine.Substring(0, strPESCEdLine.IndexOf('#'));
                     }
-                    // intSharp is the end of the right side: the first ';' or the end of the line.
+                    // intRightEnd is the end of the right side: the first ';' or the end of the line.
                     // It is used later as the upper bound for the Substring calls, so it must stay
                     // an index into strPESCEdLine.
                     if (!strPESCEdLine.Contains(";"))
                     {
-                        intSharp = strPESCEdLine.Length;
+                        intRightEnd = strPESCEdLine.Length;
                     }
                     else
                     {
-                        intSharp = strPESCEdLine.IndexOf(';');
+                        intRightEnd = strPESCEdLine.IndexOf(';');
                     }
-                    strTempRightItem = strPESCEdLine.Substring(0, intSharp);//DC#000
+                    strTempRightItem = strPESCEdLine.Substring(0, intRightEnd);//DC#000
                     // A plain number or a known variable is a single operand and needs no operator
                     // scan. This check comes first so that a signed number like -5 is not read as
                     // a subtraction.
@@ -165,11 +165,11 @@ namespace SOLVOTEC
                         }
                     }
                 }
-                // Single operand: strSNlat holds the name on the left of '=' and is used for the
+                // Single operand: strSNVarName holds the name on the left of '=' and is used for the
                 // range lookup. SNParseEdLine then reads the value after it.
                 if (intOpCount == 1)
                 {
-                    string strSNlat = strPESCParseEdLine;
+                    string strSNVarName = strPESCParseEdLine;
                     SNParseEdLine();
                     //DC#000 skip sign symbol (before a variable; a number keeps it for the range check)
                     if ((strPESCParseEdLine[0] == '+' || strPESCParseEdLine[0] == '-') && !SNblNumber(strPESCParseEdLine, "double"))
@@ -182,7 +182,7 @@ namespace SOLVOTEC
                     }
                     else if (SNblNumber(strPESCParseEdLine, "double"))
                     {
-                        SNVarLimits(strSNlat);
+                        SNVarLimits(strSNVarName);
                         if (dblSNLimH == dblSNLimL)//DC#000                                
                         {
                             if (SNintLimit(strPESCParseEdLine, dblSNMin, dblSNMax, 3, true) == 0)
@@ -211,29 +211,29 @@ namespace SOLVOTEC
                 }
                 else if (intOpCount == 2)
                 {
-                    string strLeft, strRight, strOl = "";
-                    string[] strTemp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
-                    // Example: "A + B;" gives intOpPos 2 and intSharp 5, so strLeft is "A" and
+                    string strLeft, strRight, strExtraOp = "";
+                    string[] strAryOp = new string[] { "*", "/", "%", "&", "|", "^", "<", ">", "+", "-" };//DC#000
+                    // Example: "A + B;" gives intOpPos 2 and intRightEnd 5, so strLeft is "A" and
                     // strRight is "B".
                     strLeft = strPESCEdLine.Substring(0, intOpPos).Trim();
                     if (blGeta) //DC#000
                     {
-                        strRight = strPESCEdLine.Substring(intOpPos + 2, intSharp - intOpPos - 2).Trim();
+                        strRight = strPESCEdLine.Substring(intOpPos + 2, intRightEnd - intOpPos - 2).Trim();
                     }
                     else
                     {
-                        strRight = strPESCEdLine.Substring(intOpPos + 1, intSharp - intOpPos - 1).Trim();
+                        strRight = strPESCEdLine.Substring(intOpPos + 1, intRightEnd - intOpPos - 1).Trim();
                     }
                     // Only the terminator and what follows stay in strPESCEdLine for the caller.
-                    strPESCEdLine = strPESCEdLine.Substring(intSharp);
+                    strPESCEdLine = strPESCEdLine.Substring(intRightEnd);
                     // Any further operator in the right operand means more than one operation on
-                    // the line. strOl holds the text from that operator on, for the error message.
-                    foreach (string strTemp1 in strTemp)
+                    // the line. strExtraOp holds the text from that operator on, for the error message.
+                    foreach (string strOp in strAryOp)
                     {
-                        if (strRight.Contains(strTemp1))
+                        if (strRight.Contains(strOp))
                         {
                             intOpCount = 3;
-                            strOl = strRight.Substring(strRight.IndexOf(strTemp1[0]));
+                            strExtraOp = strRight.Substring(strRight.IndexOf(strOp[0]));
                             break;
                         }
                     }
@@ -249,7 +249,7 @@ namespace SOLVOTEC
                     // errors.
                     if (intOpCount == 3)
                     {
-                        SNErrorAdd(resLang.SNerr42, strOl, txtPESeqEditor.Lines[intPESCSNLineCnt]);
+                        SNErrorAdd(resLang.SNerr42, strExtraOp, txtPESeqEditor.Lines[intPESCSNLineCnt]);
                     }
                     else if (strRight == "")
                     {
@@ -276,7 +276,7 @@ namespace SOLVOTEC
                     }
                 }
             }
-            else if (!blSharp)
+            else if (!blNoEqual)
             {
                 // Neither '=' nor a leading space: only a lone terminator is accepted.
                 if (strPESCEdLine[0] == ';')
@@ -432,7 +432,7 @@ namespace SOLVOTEC
         /// </summary>
         private int SNintVarDecode()
         {
-            int blA = 0;
+            int intA = 0;
             switch (strPESCParseEdLine.ToUpper())
             {
                 case "DPR":
@@ -542,7 +542,7 @@ namespace SOLVOTEC
                     if (strPESCEdLine != "" && strPESCEdLine[0] == '=') //DC#000
                     {
                         SNErrorAdd(resLang.SNerr09, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                        blA = 1;
+                        intA = 1;
                         break;
                     }                    
                     else if (SNblTerminater())
@@ -555,24 +555,24 @@ namespace SOLVOTEC
                     {
                         SNErrorAdd(resLang.SNerr09, strPESCParseEdLine, txtPESeqEditor.Lines[intPESCSNLineCnt]);
                     }
-                    blA = 1;
+                    intA = 1;
                     break;
                 case "KB":
                 case "KBQ"://DC#000                
                     SNErrorAdd(resLang.SNerr10, null, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                    blA = 2;
+                    intA = 2;
                     break;
                 case "POS[":
                 case "N_":
                 case "S_":
                     SNErrorAdd(resLang.SNerr02, strPESCParseEdLine, txtPESeqEditor.Lines[intPESCSNLineCnt]);
-                    blA = 3;
+                    intA = 3;
                     break;
                 default:
-                    blA = 0;
+                    intA = 0;
                     break;
             }
-            return blA;
+            return intA;
         }
         //===================================================
         private bool SNblComment()
@@ -837,8 +837,7 @@ namespace SOLVOTEC
                     }
                     else
                     {
-                        bool blC = SNblNumber(strPESCParseEdLine, "double");
-                        if (blC)
+                        if (SNblNumber(strPESCParseEdLine, "double"))
                         {
                             // Wait time is 0 to 500000 with 3 decimals, the same upper bound as
                             // TIMER.
@@ -1188,8 +1187,7 @@ namespace SOLVOTEC
         private bool SNblSeqN(string strData)
         {
             bool blB = false;
-            bool blA = SNblNumber(strData, "int");
-            if (blA)
+            if (SNblNumber(strData, "int"))
             {
                 if (int.Parse(strData) < 0 || int.Parse(strData) > 99)
                 {
