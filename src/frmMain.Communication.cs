@@ -1021,7 +1021,7 @@ namespace SOLVOTEC
                     lblCMNModelName.Text = strRcv.Substring(strRcv.IndexOf('-') - 4, 6);
                     intCMNCMNo = int.Parse(lblCMNModelName.Text.Substring(lblCMNModelName.Text.IndexOf('-') + 1, 1));
                     btnPEUPall.Text = resLang.peBtn3;
-                    btnPEDLSeqEd2ZALVORIO.Text = resLang.peBtn1;
+                    btnPEDLSeqEd2iim.Text = resLang.peBtn1;
                     btnPEDLall.Text = resLang.peBtn2;
                     btnPEUPseq.Text = resLang.peBtn3;
                     btnPEDLseq.Text = resLang.peBtn2;
@@ -1072,7 +1072,7 @@ namespace SOLVOTEC
                     //firmware version
                     strCMNtype = lblCMNModelName.Text;
                     btnPEUPall.Text = strCMNtype + " => PC";
-                    btnPEDLSeqEd2ZALVORIO.Text = "Editor=>" + strCMNtype;
+                    btnPEDLSeqEd2iim.Text = "Editor=>" + strCMNtype;
                     btnPEDLall.Text = "PC => " + strCMNtype;
                     btnPEUPseq.Text = strCMNtype + " => PC";
                     btnPEDLseq.Text = "PC => " + strCMNtype;

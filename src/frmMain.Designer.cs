@@ -73,7 +73,7 @@ namespace SOLVOTEC
             this.btnPEReplace = new System.Windows.Forms.Button();
             this.btnPERenum = new System.Windows.Forms.Button();
             this.pnlPEbtns = new System.Windows.Forms.Panel();
-            this.btnPEDLSeqEd2ZALVORIO = new System.Windows.Forms.Button();
+            this.btnPEDLSeqEd2iim = new System.Windows.Forms.Button();
             this.btnPELDSeq = new System.Windows.Forms.Button();
             this.lblPENotice2 = new System.Windows.Forms.Label();
             this.btnPESVSeq = new System.Windows.Forms.Button();
@@ -1172,7 +1172,7 @@ namespace SOLVOTEC
         private System.Windows.Forms.Button btnPEReplace;
         private System.Windows.Forms.Button btnPERenum;
         private System.Windows.Forms.Panel pnlPEbtns;
-        private System.Windows.Forms.Button btnPEDLSeqEd2ZALVORIO;
+        private System.Windows.Forms.Button btnPEDLSeqEd2iim;
         private System.Windows.Forms.Button btnPELDSeq;
         private System.Windows.Forms.Label lblPENotice2;
         private System.Windows.Forms.Button btnPESVSeq;

@@ -214,7 +214,7 @@ namespace SOLVOTEC
 		}
 
 		/// <summary>"Editor => controller": the alarm check, then number and name, overwrite and the line editor.</summary>
-		private void btnPEDLSeqEd2ZALVORIO_Click(object sender, EventArgs e)
+		private void btnPEDLSeqEd2iim_Click(object sender, EventArgs e)
 		{
 			if (PEchkEdEmpty())
 			{

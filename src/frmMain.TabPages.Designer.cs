@@ -32,7 +32,7 @@ namespace SOLVOTEC
 
             // pnlPEbtns
             // 
-            this.pnlPEbtns.Controls.Add(this.btnPEDLSeqEd2ZALVORIO);
+            this.pnlPEbtns.Controls.Add(this.btnPEDLSeqEd2iim);
             this.pnlPEbtns.Controls.Add(this.btnPELDSeq);
             this.pnlPEbtns.Controls.Add(this.lblPENotice2);
             this.pnlPEbtns.Controls.Add(this.btnPESVSeq);
@@ -43,14 +43,14 @@ namespace SOLVOTEC
             resources.ApplyResources(this.pnlPEbtns, "pnlPEbtns");
             this.pnlPEbtns.Name = "pnlPEbtns";
 
-            // btnPEDLSeqEd2ZALVORIO
+            // btnPEDLSeqEd2iim
             // 
-            this.btnPEDLSeqEd2ZALVORIO.ContextMenuStrip = this.contextMenuStrip1;
-            resources.ApplyResources(this.btnPEDLSeqEd2ZALVORIO, "btnPEDLSeqEd2ZALVORIO");
-            this.btnPEDLSeqEd2ZALVORIO.Name = "btnPEDLSeqEd2ZALVORIO";
-            this.toolTip1.SetToolTip(this.btnPEDLSeqEd2ZALVORIO, resources.GetString("btnPEDLSeqEd2ZALVORIO.ToolTip"));
-            this.btnPEDLSeqEd2ZALVORIO.UseVisualStyleBackColor = true;
-            this.btnPEDLSeqEd2ZALVORIO.Click += new System.EventHandler(this.btnPEDLSeqEd2ZALVORIO_Click);
+            this.btnPEDLSeqEd2iim.ContextMenuStrip = this.contextMenuStrip1;
+            resources.ApplyResources(this.btnPEDLSeqEd2iim, "btnPEDLSeqEd2iim");
+            this.btnPEDLSeqEd2iim.Name = "btnPEDLSeqEd2iim";
+            this.toolTip1.SetToolTip(this.btnPEDLSeqEd2iim, resources.GetString("btnPEDLSeqEd2iim.ToolTip"));
+            this.btnPEDLSeqEd2iim.UseVisualStyleBackColor = true;
+            this.btnPEDLSeqEd2iim.Click += new System.EventHandler(this.btnPEDLSeqEd2iim_Click);
 
             // btnPELDSeq
             // 

@@ -40,7 +40,7 @@ namespace SOLVOTEC
 						 "ABSSys",	//16
 						 "StMotion","MCLDSV",	//17-18
 						 "Syntax","OnlineRef/SeqEd","MPFile","RunSeqEd","Seqdir",
-						 "DLSeqEd2ZALVORIO","LDSVSeq",	//19-25
+						 "DLSeqEd2iim","LDSVSeq",	//19-25
 						 "UPall","DLall","UPseq","DLseq",	//26-29
 						 "Terminal","LogBuffer",	//30-31
 						 "SaveAll","DelAll",	//32-33

@@ -86,11 +86,11 @@ namespace IMC4CMSCX.Tests
             using (var app = new App())
             {
                 app.Tab(1);
-                app.Click("btnPEDLSeqEd2ZALVORIO");
+                app.Click("btnPEDLSeqEd2iim");
                 Assert.Equal(resLang.msgPESeqEdEmpty, Ui.Answer());
 
                 Ui.Do(() => app.F<TextBox>("txtPESeqEditor").Text = "VR=10\r\nMI\r\n");
-                app.Click("btnPEDLSeqEd2ZALVORIO");
+                app.Click("btnPEDLSeqEd2iim");
                 NumberName("3", "test1");
                 Ui.Until(() => app.Stub.Ctl("seqs") == "3:test1:9:0", "sequence 3 in the controller");
                 Idle(app);
@@ -102,7 +102,7 @@ namespace IMC4CMSCX.Tests
 
                 // Again under the same number: asked first, then replaced.
                 Ui.Do(() => app.F<TextBox>("txtPESeqEditor").Text = "VR=20\r\nMI\r\nMA\r\n");
-                app.Click("btnPEDLSeqEd2ZALVORIO");
+                app.Click("btnPEDLSeqEd2iim");
                 NumberName("3", "test1");
                 Assert.Equal(resLang.msgPEDLSeqOverWrite, Ui.Answer("Yes"));
                 Ui.Until(() => app.Stub.Ctl("seq 3") == "VR=20|MI|MA", "sequence 3 replaced");
@@ -145,7 +145,7 @@ namespace IMC4CMSCX.Tests
         private static void WriteInAlarm(App app)
         {
             app.Stub.Ctl("alarm 110");
-            app.Click("btnPEDLSeqEd2ZALVORIO");
+            app.Click("btnPEDLSeqEd2iim");
             Assert.Equal(resLang.msgPEDLDALARM2, Ui.Answer("OK"));
             Reset(app);
             NumberName("4", "al");
