@@ -246,39 +246,39 @@ namespace SOLVOTEC
             }
             else if (bytePEDLSel == 1)
             {
-                string nono = "";
-                string nona1 = "";
-                string nona2 = lblPEseq.Text.Replace("Seq:", "");
+                string strSeqNo = "";
+                string strSeqName = "";
+                string strSeqLabel = lblPEseq.Text.Replace("Seq:", "");
 
-                if (!(nona2.Contains("Name it later")))
+                if (!(strSeqLabel.Contains("Name it later")))
                 {
                     try
                     {
                         // The parse only checks that the part before the quote is a number. If it
-                        // fails, nono stays "" and the sequence is treated as having no number.
-                        int.Parse(nona2.TrimStart().Substring(0, nona2.IndexOf('"') - 1).Trim());
-                        nono = nona2.TrimStart().Substring(0, nona2.IndexOf('"') - 1).Trim();
+                        // fails, strSeqNo stays "" and the sequence is treated as having no number.
+                        int.Parse(strSeqLabel.TrimStart().Substring(0, strSeqLabel.IndexOf('"') - 1).Trim());
+                        strSeqNo = strSeqLabel.TrimStart().Substring(0, strSeqLabel.IndexOf('"') - 1).Trim();
                     }
                     catch
                     {
                     }
 
-                    if (!(nona2.Contains("<nameless>")))
+                    if (!(strSeqLabel.Contains("<nameless>")))
                     {
                         // The name is everything from the first quote onward, with the quotes
                         // removed. For example, Seq: 5  "abc" gives "abc".
-                        nona1 = nona2.Substring(nona2.IndexOf('"'), nona2.Length - nona2.IndexOf('"')).Replace("\"", "");
+                        strSeqName = strSeqLabel.Substring(strSeqLabel.IndexOf('"'), strSeqLabel.Length - strSeqLabel.IndexOf('"')).Replace("\"", "");
                     }
                 }
 
-                frmPEDL.seqNoName(nono, nona1);
+                frmPEDL.seqNoName(strSeqNo, strSeqName);
 
-                if (nona1 == "")
+                if (strSeqName == "")
                 {
-                    nona1 = "<nameless>";
+                    strSeqName = "<nameless>";
                 }
 
-                seqnamein(nono, nona1);
+                seqnamein(strSeqNo, strSeqName);
 
                 // renum returns false when the editor text is over intPESEMax. In that case the
                 // download dialog is not shown.
