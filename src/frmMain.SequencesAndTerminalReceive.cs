@@ -398,7 +398,7 @@ namespace SOLVOTEC
 
         private bool renum()
         {
-            bool flga = true;
+            bool blWithinMax = true;
             int cnt;
             string txtsb;
             string txttemp = null;
@@ -457,7 +457,7 @@ namespace SOLVOTEC
             //空行クリア終
             if (txttemp != null && txttemp.Replace("\r\n", "\r").Length > intPESEMax)
             {
-                flga = false;
+                blWithinMax = false;
                 blRcvMBD = true;
                 System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte + "\n\n maximum bytes: " + intPESEMax.ToString(), "info", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 blRcvMBD = false;
@@ -484,7 +484,7 @@ namespace SOLVOTEC
             }
             txtPESeqEditor.Clear();
             txtPESeqEditor.Text = txttemp;
-            return flga;
+            return blWithinMax;
         }
 
         private void ed2iimChk2()
@@ -611,7 +611,7 @@ namespace SOLVOTEC
         /// </summary>
         private bool limitSeq()
         {
-            bool flga = true;
+            bool blWithinMax = true;
             while (strPEFileline != null && !(strPEFileline.Contains("Sequence: ")))
             {
                 strPEFileline = strtextFileDL.ReadLine();
@@ -632,12 +632,12 @@ namespace SOLVOTEC
                 intPEDLseqLength += strPEFileline.Length + 1;
                 if (intPEDLseqLength > intPESEMax)
                 {
-                    flga = false;
+                    blWithinMax = false;
                     break;
                 }
                 strPEFileline = strtextFileDL.ReadLine();
             }
-            return flga;
+            return blWithinMax;
         }
 
         /// <summary>
