@@ -832,8 +832,7 @@ namespace SOLVOTEC
             blRcvMBD = true;
             if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string fname = saveFileDialog1.FileName;
-                System.IO.StreamWriter swriter = System.IO.File.CreateText(fname);
+                System.IO.StreamWriter swriter = System.IO.File.CreateText(saveFileDialog1.FileName);
                 swriter.Write(strPEsavetext);
                 swriter.Close();
             }
@@ -920,10 +919,9 @@ namespace SOLVOTEC
                 if ((System.UInt16)intRcv == 10) // '\n'
                 {
                     blTermCR = false;
-                    int nu = txtTerminal.Lines.Length;
                     // The terminal keeps about 24 lines. The oldest line is dropped before a new
                     // one is added.
-                    if (nu > 23)
+                    if (txtTerminal.Lines.Length > 23)
                     {
                         txtTerminal.Text = txtTerminal.Text.Remove(0, txtTerminal.Text.IndexOf('\n') + 1);
                     }
