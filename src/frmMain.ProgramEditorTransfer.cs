@@ -267,8 +267,7 @@ namespace SOLVOTEC
 							saveFileDialog1.Title = "Save the sequence file";
 							saveFileDialog1.FileName = "*.txt";
 							if (saveFileDialog1.ShowDialog () == DialogResult.OK) {		//名前付け
-								string filename = saveFileDialog1.FileName;
-								StreamWriter sw = File.CreateText (filename);
+								StreamWriter sw = File.CreateText (saveFileDialog1.FileName);
 								sw.Write (strPEseq);
 								sw.Close ();
 							}
@@ -490,7 +489,7 @@ namespace SOLVOTEC
 							frmIF.prgIFbarvisible (true);	//位置データ表示
 							// The progress bar has 10 steps, one for each 10 positions. For
 							// example, pecnt 57 shows step 5.
-							frmIF.intoIFBprgIFmax (resLang.msginfobluePositionData, int.Parse (pecnt.ToString ()) / 10, 10);
+							frmIF.intoIFBprgIFmax (resLang.msginfobluePositionData, pecnt / 10, 10);
 							SendCmd ("POS[" + pecnt.ToString () + "]");
 						} else if (pecnt == 101) {
 							strPEsavetext += "# ---- Sequence Data Start ----\r\n";
