@@ -981,14 +981,14 @@ namespace SOLVOTEC
                         if (!blbsflg)
                         {
                             blbsflg = true;
-                            txtTerminal.Text = txtTerminal.Text.ToString().Remove(txtTerminal.Text.ToString().Length - 1, 1);
-                            txtLogBuffer.Text = txtLogBuffer.Text.ToString().Remove(txtLogBuffer.Text.ToString().Length - 1, 1);
+                            txtTerminal.Text = txtTerminal.Text.Remove(txtTerminal.Text.Length - 1, 1);
+                            txtLogBuffer.Text = txtLogBuffer.Text.Remove(txtLogBuffer.Text.Length - 1, 1);
                             chrTermIn = ' ';
                         }
                         else
                         {
-                            txtTerminal.Text = txtTerminal.Text.ToString().Remove(txtTerminal.Text.ToString().Length - 1, 1);
-                            txtLogBuffer.Text = txtLogBuffer.Text.ToString().Remove(txtLogBuffer.Text.ToString().Length - 1, 1);
+                            txtTerminal.Text = txtTerminal.Text.Remove(txtTerminal.Text.Length - 1, 1);
+                            txtLogBuffer.Text = txtLogBuffer.Text.Remove(txtLogBuffer.Text.Length - 1, 1);
                             blbsflg = false;
                         }
                     }
@@ -1025,7 +1025,7 @@ namespace SOLVOTEC
                         byteTermCnt = 0;
                         // The ANSI sequence for clearing the screen and moving the cursor home
                         // clears the terminal and the line buffer.
-                        if (System.Convert.ToString(strTermBuf).Contains("\x1b[2J\x1b[H"))
+                        if (strTermBuf.Contains("\x1b[2J\x1b[H"))
                         {
                             strTermBuf = ""; ClearTerminal();
                         }
