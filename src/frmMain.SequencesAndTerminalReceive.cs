@@ -899,7 +899,7 @@ namespace SOLVOTEC
                 byteCMNCnt = 2;
             }
             this.CancelButton = null;
-            // The terminal relies on the device echoing typed characters. Line 839 matches each
+            // The terminal relies on the device echoing typed characters. Term_Rcv matches each
             // echo against chrTermIn.
             SendCmd("verbose 1;echo 1");
             txtTerminal.Focus();
