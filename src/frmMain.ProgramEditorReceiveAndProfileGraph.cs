@@ -412,9 +412,9 @@ namespace SOLVOTEC
                 {
                     picMCPGCW.Refresh();
                 }
-                Pen grayPen = new Pen(Color.Black, 1);
-                grMCPG8.DrawLine(grayPen, 0, picMCPGCW.Size.Height - 1, picMCPGCW.Size.Width, picMCPGCW.Size.Height - 1);
-                grMCPG11.DrawLine(grayPen, 0, picMCPGCW.Size.Height, 0, 0);
+                Pen blackPen = new Pen(Color.Black, 1);
+                grMCPG8.DrawLine(blackPen, 0, picMCPGCW.Size.Height - 1, picMCPGCW.Size.Width, picMCPGCW.Size.Height - 1);
+                grMCPG11.DrawLine(blackPen, 0, picMCPGCW.Size.Height, 0, 0);
                 grMCPG8.Dispose();
                 grMCPG11.Dispose();
                 for (int j = 1; j <= 10; j++)
@@ -431,12 +431,12 @@ namespace SOLVOTEC
                     {
                         ylb = 6;
                     }
-                    grMCPG12[j - 1].DrawLine(grayPen, x1 * j / 10, picMCPGCW.Size.Height, x1 * j / 10, picMCPGCW.Size.Height - xlb);
-                    grMCPG13[j - 1].DrawLine(grayPen, xorg, picMCPGCW.Size.Height - y1 * j / 10, xorg + ylb, picMCPGCW.Size.Height - y1 * j / 10);
+                    grMCPG12[j - 1].DrawLine(blackPen, x1 * j / 10, picMCPGCW.Size.Height, x1 * j / 10, picMCPGCW.Size.Height - xlb);
+                    grMCPG13[j - 1].DrawLine(blackPen, xorg, picMCPGCW.Size.Height - y1 * j / 10, xorg + ylb, picMCPGCW.Size.Height - y1 * j / 10);
                     grMCPG12[j - 1].Dispose();
                     grMCPG13[j - 1].Dispose();
                 }
-                grayPen.Dispose();
+                blackPen.Dispose();
                 lblMCPGTA.Text = "";
                 lblMCPGTD.Text = "";
                 lblMCPGxSEC.Text = "sec";
@@ -483,12 +483,12 @@ namespace SOLVOTEC
                 x5 = TD * x1 * 3 / 10 / xtick;
                 x7 = x1;
                 x6 = x7 - x5;
-                Pen grayPen1 = new Pen(Color.Black, 1);
+                Pen blackPen1 = new Pen(Color.Black, 1);
                 float[] xdash = new float[] { 5, 4 };
-                grayPen1.DashPattern = xdash;
-                grayPen1.DashStyle = System.Drawing.Drawing2D.DashStyle.Custom;
+                blackPen1.DashPattern = xdash;
+                blackPen1.DashStyle = System.Drawing.Drawing2D.DashStyle.Custom;
                 grMCPG8.DrawLine(Pens.Black, 0, y0 - 1, x1 * 4 / 10, y0 - 1);
-                grMCPG9.DrawLine(grayPen1, x1 * 4 / 10, y0 - 1, x1 * 6 / 10, y0 - 1);
+                grMCPG9.DrawLine(blackPen1, x1 * 4 / 10, y0 - 1, x1 * 6 / 10, y0 - 1);
                 grMCPG10.DrawLine(Pens.Black, x1 * 6 / 10, y0 - 1, x0, y0 - 1);
                 grMCPG11.DrawLine(Pens.Black, 0, y0, 0, 0);
                 grMCPG8.Dispose();
@@ -519,7 +519,7 @@ namespace SOLVOTEC
                 grMCPGy[10] = picMCPGCW.CreateGraphics();
                 grMCPGy[10].DrawLine(Pens.Black, x1 * 7 / 10, picMCPGCW.Size.Height, x1 * 7 / 10, picMCPGCW.Size.Height - 8);
                 grMCPGy[10].Dispose();
-                grayPen1.Dispose();
+                blackPen1.Dispose();
 
                 Pen bPen = new Pen(Color.Blue, 1);
                 xdash = new float[] { 5, 4 };
