@@ -246,39 +246,39 @@ namespace SOLVOTEC
             }
             else if (bytePEDLSel == 1)
             {
-                string nono = "";
-                string nona1 = "";
-                string nona2 = lblPEseq.Text.Replace("Seq:", "");
+                string strSeqNo = "";
+                string strSeqName = "";
+                string strSeqLabel = lblPEseq.Text.Replace("Seq:", "");
 
-                if (!(nona2.Contains("Name it later")))
+                if (!(strSeqLabel.Contains("Name it later")))
                 {
                     try
                     {
                         // The parse only checks that the part before the quote is a number. If it
-                        // fails, nono stays "" and the sequence is treated as having no number.
-                        int.Parse(nona2.TrimStart().Substring(0, nona2.IndexOf('"') - 1).Trim());
-                        nono = nona2.TrimStart().Substring(0, nona2.IndexOf('"') - 1).Trim();
+                        // fails, strSeqNo stays "" and the sequence is treated as having no number.
+                        int.Parse(strSeqLabel.TrimStart().Substring(0, strSeqLabel.IndexOf('"') - 1).Trim());
+                        strSeqNo = strSeqLabel.TrimStart().Substring(0, strSeqLabel.IndexOf('"') - 1).Trim();
                     }
                     catch
                     {
                     }
 
-                    if (!(nona2.Contains("<nameless>")))
+                    if (!(strSeqLabel.Contains("<nameless>")))
                     {
                         // The name is everything from the first quote onward, with the quotes
                         // removed. For example, Seq: 5  "abc" gives "abc".
-                        nona1 = nona2.Substring(nona2.IndexOf('"'), nona2.Length - nona2.IndexOf('"')).Replace("\"", "");
+                        strSeqName = strSeqLabel.Substring(strSeqLabel.IndexOf('"'), strSeqLabel.Length - strSeqLabel.IndexOf('"')).Replace("\"", "");
                     }
                 }
 
-                frmPEDL.seqNoName(nono, nona1);
+                frmPEDL.seqNoName(strSeqNo, strSeqName);
 
-                if (nona1 == "")
+                if (strSeqName == "")
                 {
-                    nona1 = "<nameless>";
+                    strSeqName = "<nameless>";
                 }
 
-                seqnamein(nono, nona1);
+                seqnamein(strSeqNo, strSeqName);
 
                 // renum returns false when the editor text is over intPESEMax. In that case the
                 // download dialog is not shown.
@@ -398,7 +398,7 @@ namespace SOLVOTEC
 
         private bool renum()
         {
-            bool flga = true;
+            bool blWithinMax = true;
             int cnt;
             string txtsb;
             string txttemp = null;
@@ -457,7 +457,7 @@ namespace SOLVOTEC
             //空行クリア終
             if (txttemp != null && txttemp.Replace("\r\n", "\r").Length > intPESEMax)
             {
-                flga = false;
+                blWithinMax = false;
                 blRcvMBD = true;
                 System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte + "\n\n maximum bytes: " + intPESEMax.ToString(), "info", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 blRcvMBD = false;
@@ -484,7 +484,7 @@ namespace SOLVOTEC
             }
             txtPESeqEditor.Clear();
             txtPESeqEditor.Text = txttemp;
-            return flga;
+            return blWithinMax;
         }
 
         private void ed2iimChk2()
@@ -611,7 +611,7 @@ namespace SOLVOTEC
         /// </summary>
         private bool limitSeq()
         {
-            bool flga = true;
+            bool blWithinMax = true;
             while (strPEFileline != null && !(strPEFileline.Contains("Sequence: ")))
             {
                 strPEFileline = strtextFileDL.ReadLine();
@@ -632,12 +632,12 @@ namespace SOLVOTEC
                 intPEDLseqLength += strPEFileline.Length + 1;
                 if (intPEDLseqLength > intPESEMax)
                 {
-                    flga = false;
+                    blWithinMax = false;
                     break;
                 }
                 strPEFileline = strtextFileDL.ReadLine();
             }
-            return flga;
+            return blWithinMax;
         }
 
         /// <summary>
@@ -832,8 +832,7 @@ namespace SOLVOTEC
             blRcvMBD = true;
             if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string fname = saveFileDialog1.FileName;
-                System.IO.StreamWriter swriter = System.IO.File.CreateText(fname);
+                System.IO.StreamWriter swriter = System.IO.File.CreateText(saveFileDialog1.FileName);
                 swriter.Write(strPEsavetext);
                 swriter.Close();
             }
@@ -900,7 +899,7 @@ namespace SOLVOTEC
                 byteCMNCnt = 2;
             }
             this.CancelButton = null;
-            // The terminal relies on the device echoing typed characters. Line 839 matches each
+            // The terminal relies on the device echoing typed characters. Term_Rcv matches each
             // echo against chrTermIn.
             SendCmd("verbose 1;echo 1");
             txtTerminal.Focus();
@@ -920,10 +919,9 @@ namespace SOLVOTEC
                 if ((System.UInt16)intRcv == 10) // '\n'
                 {
                     blTermCR = false;
-                    int nu = txtTerminal.Lines.Length;
                     // The terminal keeps about 24 lines. The oldest line is dropped before a new
                     // one is added.
-                    if (nu > 23)
+                    if (txtTerminal.Lines.Length > 23)
                     {
                         txtTerminal.Text = txtTerminal.Text.Remove(0, txtTerminal.Text.IndexOf('\n') + 1);
                     }
@@ -983,14 +981,14 @@ namespace SOLVOTEC
                         if (!blbsflg)
                         {
                             blbsflg = true;
-                            txtTerminal.Text = txtTerminal.Text.ToString().Remove(txtTerminal.Text.ToString().Length - 1, 1);
-                            txtLogBuffer.Text = txtLogBuffer.Text.ToString().Remove(txtLogBuffer.Text.ToString().Length - 1, 1);
+                            txtTerminal.Text = txtTerminal.Text.Remove(txtTerminal.Text.Length - 1, 1);
+                            txtLogBuffer.Text = txtLogBuffer.Text.Remove(txtLogBuffer.Text.Length - 1, 1);
                             chrTermIn = ' ';
                         }
                         else
                         {
-                            txtTerminal.Text = txtTerminal.Text.ToString().Remove(txtTerminal.Text.ToString().Length - 1, 1);
-                            txtLogBuffer.Text = txtLogBuffer.Text.ToString().Remove(txtLogBuffer.Text.ToString().Length - 1, 1);
+                            txtTerminal.Text = txtTerminal.Text.Remove(txtTerminal.Text.Length - 1, 1);
+                            txtLogBuffer.Text = txtLogBuffer.Text.Remove(txtLogBuffer.Text.Length - 1, 1);
                             blbsflg = false;
                         }
                     }
@@ -1027,7 +1025,7 @@ namespace SOLVOTEC
                         byteTermCnt = 0;
                         // The ANSI sequence for clearing the screen and moving the cursor home
                         // clears the terminal and the line buffer.
-                        if (System.Convert.ToString(strTermBuf).Contains("\x1b[2J\x1b[H"))
+                        if (strTermBuf.Contains("\x1b[2J\x1b[H"))
                         {
                             strTermBuf = ""; ClearTerminal();
                         }
