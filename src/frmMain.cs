@@ -104,14 +104,14 @@ namespace SOLVOTEC
 
 			ParameterDef();		//parameter definition
 
-			string tpgain = "7.5";
+			string strPeriodTest = "7.5";
 			//set the format up
 			try
 			{
 				// A round trip through float.Parse and ToString under the current culture keeps
 				// the same length only when '.' is the decimal separator, so blperiod records
 				// whether "7.5" parses as seven and a half; a parse failure counts as no period.
-				if (float.Parse(tpgain).ToString().Length == tpgain.Length)
+				if (float.Parse(strPeriodTest).ToString().Length == strPeriodTest.Length)
 				{
 					this.blperiod = true;
 				}
