@@ -333,10 +333,10 @@ namespace SOLVOTEC
 			#region 調整Label顯示文字
 			// Reads the screen DPI from a Graphics object for the form, then disposes it at once
 			// so the handle is not held.
-			Graphics gFlash = this.CreateGraphics();
+			Graphics grDPI = this.CreateGraphics();
 			// 96 DPI is the 100% scale, so fltDPIrate is 1.0 at 96 DPI and 1.5 at 144 DPI.
-			fltDPIrate = gFlash.DpiY/96;	//trick here....
-			gFlash.Dispose();
+			fltDPIrate = grDPI.DpiY/96;	//trick here....
+			grDPI.Dispose();
 			#endregion
 
 			#region 調整Label文字位置
