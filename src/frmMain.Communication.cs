@@ -453,7 +453,7 @@ namespace SOLVOTEC
                         }
 
                         //Position command value
-                        decimal decpos = (decimal)(posCmd / 1000);
+                        decimal decpos = posCmd / 1000;
                         double dblpos = (double)posCmd / 1000;
 
                         //max range 9999mm
