@@ -17,7 +17,3 @@ namespace SOLVOTEC
         }
     }
 }
-
-// frmMain.SyntaxCheck.cs and frmMain.Delegates.cs name these namespaces in using lines; nothing in them is used.
-namespace iMacros { }
-namespace IMC4CMS { }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Resources;
-using IMC4CMS;
 namespace SOLVOTEC
 {
     public partial class frmMain : Form
