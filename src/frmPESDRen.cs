@@ -26,7 +26,7 @@ namespace SOLVOTEC
 
         private void ren()
         {
-            var burl = true;
+            var blNameOK = true;
 
             // An empty name, or one of spaces only, does nothing and shows no message.
             if (txtPESDRNNewName.Text.Trim() != "")
@@ -37,7 +37,7 @@ namespace SOLVOTEC
                     // first duplicate.
                     if (txtPESDRNNewName.Text == frmPESD.lstPESDSeqName[z].ToString())
                     {
-                        burl = false;
+                        blNameOK = false;
                         MessageBox.Show(resLang.msgPESD2, "Error.", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                         select_focus();
@@ -52,23 +52,23 @@ namespace SOLVOTEC
                         txtPESDRNNewName.Text.Trim().Substring(0, 2).Contains("S_") ||
                         txtPESDRNNewName.Text.Trim().Substring(0, 2).Contains("s_"))
                     {
-                        burl = false;
+                        blNameOK = false;
                         MessageBox.Show(resLang.msgPEDLSeq1, "Error.", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                         select_focus();
                     }
 
                 // Runs even when an earlier check already failed, so one attempt can show several
-                // warnings in a row; each failure only clears burl.
+                // warnings in a row; each failure only clears blNameOK.
                 if (Char.IsNumber(txtPESDRNNewName.Text.Trim()[0]))
                 {
-                    burl = false;
+                    blNameOK = false;
                     MessageBox.Show(resLang.msgPEDLSeq2, "Error.", MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
                     select_focus();
                 }
 
-                if (burl)
+                if (blNameOK)
                 {
                     // The number shown in the label, not a list index, identifies the item. Hiding
                     // keeps this instance for reuse.
