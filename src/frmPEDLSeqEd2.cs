@@ -53,10 +53,10 @@ namespace SOLVOTEC {
             }
             // When a check fails, the dialog stays open so the user can correct the input.
             if (chk) {
-                string txtNo; byte blM = 4;
+                string txtNo; byte bytePattern = 4;
                 if (this.txtPEDLNo.Text == "" & this.txtPEDLName.Text == "") {
-                    blM = 4; //none No, None name
-                    frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, blM);
+                    bytePattern = 4; //none No, None name
+                    frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, bytePattern);
                 } else if (this.txtPEDLNo.Text != "") {
                     bool b = true;
                     // The number is accepted only if it parses as an int. A value too large for
@@ -72,11 +72,11 @@ namespace SOLVOTEC {
                             System.Windows.Forms.MessageBox.Show(resLang.msgPEDLSeq3,
                                 "Info.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         } else {
-                            if (txtPEDLName.Text == "") { blM = 0; frmM.ed2iimChk(txtNo, txtPEDLName.Text, blM); } //数値のみ
-                            else { blM = 2; frmM.ed2iimChk(txtNo, txtPEDLName.Text, blM); }//数値と文字
+                            if (txtPEDLName.Text == "") { bytePattern = 0; frmM.ed2iimChk(txtNo, txtPEDLName.Text, bytePattern); } //数値のみ
+                            else { bytePattern = 2; frmM.ed2iimChk(txtNo, txtPEDLName.Text, bytePattern); }//数値と文字
                         }
                     }
-                } else if (this.txtPEDLName.Text != "") { blM = 1; frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, blM); }//文字のみ
+                } else if (this.txtPEDLName.Text != "") { bytePattern = 1; frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, bytePattern); }//文字のみ
 
                 this.txtPEDLName.Enabled = true;
                 this.Hide();
