@@ -53,27 +53,27 @@ namespace SOLVOTEC {
             }
             // When a check fails, the dialog stays open so the user can correct the input.
             if (chk) {
-                string txtNo; byte bytePattern = 4;
+                string strNo; byte bytePattern = 4;
                 if (this.txtPEDLNo.Text == "" & this.txtPEDLName.Text == "") {
                     bytePattern = 4; //none No, None name
                     frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, bytePattern);
                 } else if (this.txtPEDLNo.Text != "") {
-                    bool b = true;
+                    bool blNoOK = true;
                     // The number is accepted only if it parses as an int. A value too large for
                     // int is not sent, but the dialog still hides.
-                    try { int.Parse(txtPEDLNo.Text); } catch { b = false; }
+                    try { int.Parse(txtPEDLNo.Text); } catch { blNoOK = false; }
                     // A two-character value with a leading zero loses the zero, so "07" becomes
                     // "7".
-                    if (txtPEDLNo.Text.Length == 2 && txtPEDLNo.Text[0] == '0') txtNo = txtPEDLNo.Text[1].ToString(); else txtNo = txtPEDLNo.Text;
-                    if (b) {
+                    if (txtPEDLNo.Text.Length == 2 && txtPEDLNo.Text[0] == '0') strNo = txtPEDLNo.Text[1].ToString(); else strNo = txtPEDLNo.Text;
+                    if (blNoOK) {
                         // KeyPress blocks '-', but it can still arrive through seqNoName or a
                         // paste. Such a value is not sent.
                         if (txtPEDLNo.Text.Contains("-")) {
                             System.Windows.Forms.MessageBox.Show(resLang.msgPEDLSeq3,
                                 "Info.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         } else {
-                            if (txtPEDLName.Text == "") { bytePattern = 0; frmM.ed2iimChk(txtNo, txtPEDLName.Text, bytePattern); } //数値のみ
-                            else { bytePattern = 2; frmM.ed2iimChk(txtNo, txtPEDLName.Text, bytePattern); }//数値と文字
+                            if (txtPEDLName.Text == "") { bytePattern = 0; frmM.ed2iimChk(strNo, txtPEDLName.Text, bytePattern); } //数値のみ
+                            else { bytePattern = 2; frmM.ed2iimChk(strNo, txtPEDLName.Text, bytePattern); }//数値と文字
                         }
                     }
                 } else if (this.txtPEDLName.Text != "") { bytePattern = 1; frmM.ed2iimChk(txtPEDLNo.Text, txtPEDLName.Text, bytePattern); }//文字のみ
