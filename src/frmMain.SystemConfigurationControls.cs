@@ -259,17 +259,17 @@ namespace SOLVOTEC
 
             // Every local IN/OUT combo goes back to its unassigned entry and the level checkbox is
             // cleared and enabled again.
-            for (int las = 0; las <= cmbSCIN.Length - 1; las++)
+            for (int cnt = 0; cnt <= cmbSCIN.Length - 1; cnt++)
             {
-                cmbSCIN[las].Text = cmbSCIN[las].Items[intCMNUnassignedIN].ToString();
-                chkSCIN[las].Checked = false;
-                chkSCIN[las].Enabled = true;
+                cmbSCIN[cnt].Text = cmbSCIN[cnt].Items[intCMNUnassignedIN].ToString();
+                chkSCIN[cnt].Checked = false;
+                chkSCIN[cnt].Enabled = true;
             }
-            for (int las = 0; las <= cmbSCOUT.Length - 1; las++)
+            for (int cnt = 0; cnt <= cmbSCOUT.Length - 1; cnt++)
             {
-                cmbSCOUT[las].Text = cmbSCOUT[las].Items[intCMNUnassignedOUT].ToString();
-                chkSCOUT[las].Checked = false;
-                chkSCOUT[las].Enabled = true;
+                cmbSCOUT[cnt].Text = cmbSCOUT[cnt].Items[intCMNUnassignedOUT].ToString();
+                chkSCOUT[cnt].Checked = false;
+                chkSCOUT[cnt].Enabled = true;
             }
             foreach (ComboBox curcmbSCRIN in cmbSCRIN)
             {
