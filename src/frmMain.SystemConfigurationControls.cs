@@ -723,9 +723,9 @@ namespace SOLVOTEC
             {
                 blSCCmbBoxChanged = false;
                 int cursor = 1;
-                foreach (ComboBox curssarray in cmbArray)
+                foreach (ComboBox curcmb in cmbArray)
                 {
-                    if (cursor <= intlastIN && cursor != bytSCnum && curssarray.SelectedIndex == ((ComboBox)sender).SelectedIndex && curssarray.SelectedIndex != intUnassigned)
+                    if (cursor <= intlastIN && cursor != bytSCnum && curcmb.SelectedIndex == ((ComboBox)sender).SelectedIndex && curcmb.SelectedIndex != intUnassigned)
                     {
                         // Under Mono the combo's Enter runs again as the box closes; Leave and
                         // Cancel need the index from before the change.
@@ -736,14 +736,14 @@ namespace SOLVOTEC
                         //OKだったら
                         if (choice == DialogResult.OK)
                         {
-                            SendCmd(strAry[curssarray.SelectedIndex] + " 0");
+                            SendCmd(strAry[curcmb.SelectedIndex] + " 0");
                             // Only input functions have a level checkbox to clear, and it is the
                             // one of the slot that lost the function.
-                            if (strAry[curssarray.SelectedIndex].Substring(0, 2).ToUpper().Contains("IN"))
+                            if (strAry[curcmb.SelectedIndex].Substring(0, 2).ToUpper().Contains("IN"))
                             {
                                 chkSCIN[cursor - 1].Checked = false;
                             }
-                            curssarray.SelectedIndex = intUnassigned;
+                            curcmb.SelectedIndex = intUnassigned;
                         }
                         else
                         {
