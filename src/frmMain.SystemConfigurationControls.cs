@@ -470,7 +470,6 @@ namespace SOLVOTEC
                         //リストにあるし、一致しているので、削除
                         if (blchsame)
                         {
-                            lstSCchange[i].ToString();
                             // Removing while looping forward shifts the next entry into index i,
                             // which the loop then skips.
                             lstSCchange.RemoveAt(i);
