@@ -138,10 +138,6 @@ namespace SOLVOTEC
 			// prompts.
 			if (fltfirmver > 2 && intCMNCMNo == 0)
 			{
-				if (IsNum(((ComboBox)sender).Name.ToString().Replace("cmbSCDINP", "")))
-				{
-					int intBoxNo = int.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCDINP", ""));
-				}
 
 
 				int intCnt = 0;
