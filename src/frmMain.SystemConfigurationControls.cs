@@ -259,17 +259,17 @@ namespace SOLVOTEC
 
             // Every local IN/OUT combo goes back to its unassigned entry and the level checkbox is
             // cleared and enabled again.
-            for (int las = 0; las <= cmbSCIN.Length - 1; las++)
+            for (int cnt = 0; cnt <= cmbSCIN.Length - 1; cnt++)
             {
-                cmbSCIN[las].Text = cmbSCIN[las].Items[intCMNUnassignedIN].ToString();
-                chkSCIN[las].Checked = false;
-                chkSCIN[las].Enabled = true;
+                cmbSCIN[cnt].Text = cmbSCIN[cnt].Items[intCMNUnassignedIN].ToString();
+                chkSCIN[cnt].Checked = false;
+                chkSCIN[cnt].Enabled = true;
             }
-            for (int las = 0; las <= cmbSCOUT.Length - 1; las++)
+            for (int cnt = 0; cnt <= cmbSCOUT.Length - 1; cnt++)
             {
-                cmbSCOUT[las].Text = cmbSCOUT[las].Items[intCMNUnassignedOUT].ToString();
-                chkSCOUT[las].Checked = false;
-                chkSCOUT[las].Enabled = true;
+                cmbSCOUT[cnt].Text = cmbSCOUT[cnt].Items[intCMNUnassignedOUT].ToString();
+                chkSCOUT[cnt].Checked = false;
+                chkSCOUT[cnt].Enabled = true;
             }
             foreach (ComboBox curcmbSCRIN in cmbSCRIN)
             {
@@ -470,7 +470,6 @@ namespace SOLVOTEC
                         //リストにあるし、一致しているので、削除
                         if (blchsame)
                         {
-                            lstSCchange[i].ToString();
                             // Removing while looping forward shifts the next entry into index i,
                             // which the loop then skips.
                             lstSCchange.RemoveAt(i);
@@ -723,9 +722,9 @@ namespace SOLVOTEC
             {
                 blSCCmbBoxChanged = false;
                 int cursor = 1;
-                foreach (ComboBox curssarray in cmbArray)
+                foreach (ComboBox curcmb in cmbArray)
                 {
-                    if (cursor <= intlastIN && cursor != bytSCnum && curssarray.SelectedIndex == ((ComboBox)sender).SelectedIndex && curssarray.SelectedIndex != intUnassigned)
+                    if (cursor <= intlastIN && cursor != bytSCnum && curcmb.SelectedIndex == ((ComboBox)sender).SelectedIndex && curcmb.SelectedIndex != intUnassigned)
                     {
                         // Under Mono the combo's Enter runs again as the box closes; Leave and
                         // Cancel need the index from before the change.
@@ -736,14 +735,14 @@ namespace SOLVOTEC
                         //OKだったら
                         if (choice == DialogResult.OK)
                         {
-                            SendCmd(strAry[curssarray.SelectedIndex] + " 0");
+                            SendCmd(strAry[curcmb.SelectedIndex] + " 0");
                             // Only input functions have a level checkbox to clear, and it is the
                             // one of the slot that lost the function.
-                            if (strAry[curssarray.SelectedIndex].Substring(0, 2).ToUpper().Contains("IN"))
+                            if (strAry[curcmb.SelectedIndex].Substring(0, 2).ToUpper().Contains("IN"))
                             {
                                 chkSCIN[cursor - 1].Checked = false;
                             }
-                            curssarray.SelectedIndex = intUnassigned;
+                            curcmb.SelectedIndex = intUnassigned;
                         }
                         else
                         {
