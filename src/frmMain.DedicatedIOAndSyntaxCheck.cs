@@ -175,8 +175,8 @@ namespace SOLVOTEC
 			// The command is the control name without "cmbSC", and the value is the text with its
 			// IN/OUT prefix removed. For example, "IN3" sends "3", and the unassigned choice sends
 			// "0".
-			string strCmd = ((ComboBox)sender).Name.ToString().Replace("cmbSC", "");
-			if (((ComboBox)sender).Name.ToString().Contains("IN"))
+			string strCmd = ((ComboBox)sender).Name.Replace("cmbSC", "");
+			if (((ComboBox)sender).Name.Contains("IN"))
 				strPrefix = "IN";
 			else strPrefix = "OUT";
 			if (!((ComboBox)sender).Text.Equals(resLang.strSCUnassigned))

@@ -523,14 +523,14 @@ namespace SOLVOTEC
         {
             // Every system-parameter textbox except UU is normalised by ValueTextBoxChanged; UU
             // keeps its free text.
-            if (!(((TextBox)sender).Name.ToString().Contains("UU")))
+            if (!(((TextBox)sender).Name.Contains("UU")))
             {
-                string strsave = ((TextBox)sender).Text.ToString();
+                string strsave = ((TextBox)sender).Text;
 
-                ((TextBox)sender).Text = ValueTextBoxChanged(((TextBox)sender).Text.ToString());
+                ((TextBox)sender).Text = ValueTextBoxChanged(((TextBox)sender).Text);
 
                 //変更前と後で変わっている場合は、すべて選択し、カーソルを最新の文字の後に置く
-                if (strsave != ((TextBox)sender).Text.ToString())
+                if (strsave != ((TextBox)sender).Text)
                 {
                     ((TextBox)sender).SelectAll();
                 }
@@ -539,21 +539,21 @@ namespace SOLVOTEC
 
         private void txtSCUU_Leave(Object sender, EventArgs e)
         {
-            if (strTBpre != txtSCUU.Text.ToString())
+            if (strTBpre != txtSCUU.Text)
             {
                 // An empty unit string is sent as "UU 0".
-                if (txtSCUU.Text.ToString() == "")
+                if (txtSCUU.Text == "")
                 {
                     SendCmd("UU 0");
                 }
                 else
                 {
-                    SendCmd("UU " + txtSCUU.Text.ToString());
+                    SendCmd("UU " + txtSCUU.Text);
                 }
                 // Both position-unit labels follow UU only when it differs from the value held in
                 // strTBpre.
-                lblCMNPosEUnit.Text = txtSCUU.Text.ToString();
-                lblCMNPosMUnit.Text = txtSCUU.Text.ToString();
+                lblCMNPosEUnit.Text = txtSCUU.Text;
+                lblCMNPosMUnit.Text = txtSCUU.Text;
             }
         }
 
@@ -636,8 +636,8 @@ namespace SOLVOTEC
             {
                 // The command name comes from the control name: cmbSCXYZ sends "XYZ n" with the
                 // selected index as the value.
-                SendCmd(((ComboBox)sender).Name.ToString().Replace("cmbSC", "") + " " + ((ComboBox)sender).SelectedIndex.ToString());
-                changeParameter(((ComboBox)sender).Name.ToString().Replace("cmbSC", ""), ((ComboBox)sender).SelectedIndex.ToString());
+                SendCmd(((ComboBox)sender).Name.Replace("cmbSC", "") + " " + ((ComboBox)sender).SelectedIndex.ToString());
+                changeParameter(((ComboBox)sender).Name.Replace("cmbSC", ""), ((ComboBox)sender).SelectedIndex.ToString());
             }
         }
         ////送る
@@ -645,7 +645,7 @@ namespace SOLVOTEC
         {
             // This variant sends on every leave, even when the index did not change, and is not
             // added to the change list.
-            SendCmd(((ComboBox)sender).Name.ToString().Replace("cmbSC", "") + " " + ((ComboBox)sender).SelectedIndex.ToString());
+            SendCmd(((ComboBox)sender).Name.Replace("cmbSC", "") + " " + ((ComboBox)sender).SelectedIndex.ToString());
         }
 
         #region frmSC_ID
@@ -777,14 +777,14 @@ namespace SOLVOTEC
         ////IN LILO
         private void SCINComboBoxSelectedIndexChanged(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCIN", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCIN", ""));
             SCIOComboBoxSelectedIndexChanged(cmbSCIN, intCMNUnassignedIN, bytnum, sender, cmbSCIN.Length, strArySCIN);
         }
         private void SCINComboBoxLeave(Object sender, EventArgs e)
         {
             if (intSCCMBpre != ((ComboBox)sender).SelectedIndex)
             {
-                byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCIN", ""));
+                byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCIN", ""));
                 SCIOComboNowUnassignedCheck(((ComboBox)sender).SelectedIndex, intCMNUnassignedIN, strArySCIN);
                 if (((ComboBox)sender).SelectedIndex == intCMNUnassignedIN)
                 {
@@ -822,7 +822,7 @@ namespace SOLVOTEC
         private void SCOUTComboBoxSelectedIndexChanged(Object sender, EventArgs e)
         {
             //チェックを外す前にチャックボックスを使用可にしてLILO送信を止める
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCOUT", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCOUT", ""));
             SCIOComboBoxSelectedIndexChanged(cmbSCOUT, intCMNUnassignedOUT, bytnum, sender, cmbSCOUT.Length, strArySCOUT);
             // Unassigned outputs and OUTMBFREE have no level setting, so the checkbox is cleared
             // and disabled.
@@ -843,7 +843,7 @@ namespace SOLVOTEC
         {
             if (intSCCMBpre != ((ComboBox)sender).SelectedIndex)
             {
-                byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCOUT", ""));
+                byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCOUT", ""));
                 SCIOComboNowUnassignedCheck(((ComboBox)sender).SelectedIndex, intCMNUnassignedOUT, strArySCOUT);
                 //今回が未設定ならOUTxxxxに未設定送信 OUTは変更時LV=1送信しないので未設定/未設定以外分岐の中
                 if (((ComboBox)sender).SelectedIndex == intCMNUnassignedOUT)
@@ -886,7 +886,7 @@ namespace SOLVOTEC
         }
         private void SCINcheckBoxLeave(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((CheckBox)sender).Name.ToString().Replace("chkSCIN", ""));
+            byte bytnum = byte.Parse(((CheckBox)sender).Name.Replace("chkSCIN", ""));
 
             byte bytnow = 0;
             if (((CheckBox)sender).Checked)
@@ -931,7 +931,7 @@ namespace SOLVOTEC
 
         private void SCOUTcheckBoxLeave(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((CheckBox)sender).Name.ToString().Replace("chkSCOUT", ""));
+            byte bytnum = byte.Parse(((CheckBox)sender).Name.Replace("chkSCOUT", ""));
 
             byte bytnow = 0;
             if (((CheckBox)sender).Checked)
@@ -966,23 +966,23 @@ namespace SOLVOTEC
         //RI LILO
         private void SCRISelectedIndexChanged(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCRIN", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCRIN", ""));
             SCIOComboBoxSelectedIndexChanged(cmbSCRIN, intCMNUnassignedRIN, bytnum, sender, cmbSCRIN.Length, strArySCRIN);
         }
         private void SCRIComboBoxLeave(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCRIN", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCRIN", ""));
             SCRIOComboBoxLeave(sender, intCMNUnassignedRIN, strArySCRIN, bytnum);
         }
 
         private void SCROSelectedIndexChanged(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCROUT", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCROUT", ""));
             SCIOComboBoxSelectedIndexChanged(cmbSCROUT, intCMNUnassignedROUT, bytnum, sender, cmbSCROUT.Length, strArySCROUT);
         }
         private void SCROComboBoxLeave(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCROUT", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCROUT", ""));
             SCRIOComboBoxLeave(sender, intCMNUnassignedROUT, strArySCROUT, bytnum);
         }
 
@@ -1015,7 +1015,7 @@ namespace SOLVOTEC
             // unit type, and only to the first five slots.
             if ((fltfirmver > 2 && intCMNCMNo == 0))
             {
-                byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCDIN", ""));
+                byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCDIN", ""));
                 SCIOComboBoxSelectedIndexChanged(cmbSCDIN, intCMNUnassignedDIN, bytnum, sender, 5, strArySCDIN);
             }
         }
@@ -1023,7 +1023,7 @@ namespace SOLVOTEC
         private void SCDIComboBoxLeave(Object sender, EventArgs e)
         {
 
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCDIN", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCDIN", ""));
             int intchange = bytnum - 1;
             // Firmware below 2 uses the generic DIO command tables; newer firmware picks a handler
             // by unit type.
@@ -1049,13 +1049,13 @@ namespace SOLVOTEC
         {
             if ((fltfirmver > 2 && intCMNCMNo == 0))
             {
-                byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCDOUT", ""));
+                byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCDOUT", ""));
                 SCIOComboBoxSelectedIndexChanged(cmbSCDOUT, intCMNUnassignedDOUT, bytnum, sender, cmbSCDOUT.Length, strArySCDOUT);
             }
         }
         private void SCDOComboBoxLeave(Object sender, EventArgs e)
         {
-            byte bytnum = byte.Parse(((ComboBox)sender).Name.ToString().Replace("cmbSCDOUT", ""));
+            byte bytnum = byte.Parse(((ComboBox)sender).Name.Replace("cmbSCDOUT", ""));
             int intchange = bytnum - 1;
             if (fltfirmver < 2)
             {
