@@ -498,7 +498,7 @@ namespace SOLVOTEC
                         }
                         
                         //Encoder position value
-                        decimal decEncPos = (decimal)(EncData / 1000);
+                        decimal decEncPos = EncData / 1000;
                         double dblEncPos = (double)EncData / 1000;
 
                         //max range 9999mm

@@ -349,12 +349,12 @@ namespace SOLVOTEC
                     {
                         if (xend <= j)
                         {
-                            xtick = j;
+                            xtick = (float)j;
                             break;
                         }
                         else if (xend <= 5 * j)
                         {
-                            xtick = 5 * j;
+                            xtick = (float)(5 * j);
                             break;
                         }
                     }
@@ -468,7 +468,7 @@ namespace SOLVOTEC
                 {
                     xtick = TD;
                 }
-                float[] tick = new float[] { (float)0.005, (float)0.01, (float)0.05, (float)0.1, (float)0.5, 1, 5, 10, 50, 100, 500 };
+                float[] tick = new float[] { 0.005f, 0.01f, 0.05f, 0.1f, 0.5f, 1, 5, 10, 50, 100, 500 };
                 for (int j = 0; j <= 10; j++)
                 {
                     if (xtick <= tick[j])
@@ -576,29 +576,29 @@ namespace SOLVOTEC
             float y = 0;
             if (y2 < 1)
             {
-                if (y2 == (float)0.001)
+                if (y2 == 0.001f)
                 {
-                    y = (float)0.001;
+                    y = 0.001f;
                 }
-                else if (y2 <= (float)0.005)
+                else if (y2 <= 0.005f)
                 {
-                    y = (float)0.005;
+                    y = 0.005f;
                 }
-                else if (y2 <= (float)0.01)
+                else if (y2 <= 0.01f)
                 {
-                    y = (float)0.01;
+                    y = 0.01f;
                 }
-                else if (y2 <= (float)0.05)
+                else if (y2 <= 0.05f)
                 {
-                    y = (float)0.05;
+                    y = 0.05f;
                 }
-                else if (y2 <= (float)0.1)
+                else if (y2 <= 0.1f)
                 {
-                    y = (float)0.1;
+                    y = 0.1f;
                 }
-                else if (y2 <= (float)0.5)
+                else if (y2 <= 0.5f)
                 {
-                    y = (float)0.5;
+                    y = 0.5f;
                 }
                 else
                 {

@@ -147,11 +147,11 @@ namespace SOLVOTEC
                         // The file's firmware version, the file's IMC version and the connected
                         // firmware version (fltfirmver) together pick a type. 1 sends the file as
                         // is, 2 first releases DIO, 3 first runs initdio, and 4 is refused.
-                        if (fltdlfirmver < (float)2)
+                        if (fltdlfirmver < 2.0f)
                         {
-                            if (fltdlIMCver < (float)1.5)
+                            if (fltdlIMCver < 1.5f)
                             {
-                                if (fltfirmver < (float)2)
+                                if (fltfirmver < 2.0f)
                                 {
                                     bytePEDLallVerType = 1;
                                 }
@@ -162,7 +162,7 @@ namespace SOLVOTEC
                             }
                             else
                             {
-                                if (fltfirmver < (float)2)
+                                if (fltfirmver < 2.0f)
                                 {
                                     bytePEDLallVerType = 3;
                                 }
@@ -172,13 +172,13 @@ namespace SOLVOTEC
                                 }
                             }
                         }
-                        else if (fltdlfirmver <= (float)2.02)
+                        else if (fltdlfirmver <= 2.02f)
                         {
-                            if (fltfirmver < (float)2)
+                            if (fltfirmver < 2.0f)
                             {
                                 bytePEDLallVerType = 4;
                             }
-                            else if (fltfirmver < (float)2.03)
+                            else if (fltfirmver < 2.03f)
                             {
                                 bytePEDLallVerType = 1;
                             }
@@ -187,9 +187,9 @@ namespace SOLVOTEC
                                 bytePEDLallVerType = 1;
                             }
                         }
-                        else if (fltdlfirmver >= (float)2.03)
+                        else if (fltdlfirmver >= 2.03f)
                         {
-                            if (fltfirmver < (float)2.03)
+                            if (fltfirmver < 2.03f)
                             {
                                 bytePEDLallVerType = 4;
                             }
