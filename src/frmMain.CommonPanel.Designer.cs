@@ -14,7 +14,7 @@ namespace SOLVOTEC
 		/// <summary>
 		/// Texts, list items and layout load from resources keyed by control name.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeCommonPanel()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.pnlSCDIOO.Controls.Add(this.lblSCDOUT3);

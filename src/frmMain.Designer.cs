@@ -1100,11 +1100,11 @@ namespace SOLVOTEC
             this.lstPEMPfiles.FormattingEnabled = true;
             resources.ApplyResources(this.lstPEMPfiles, "lstPEMPfiles");
             this.lstPEMPfiles.Name = "lstPEMPfiles";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeTabPages();
+            this.InitializeSystemParameters();
+            this.InitializeSystemIO();
+            this.InitializeCommonPanel();
+            this.InitializeMenus();
         }
 
         private System.Windows.Forms.TabControl tabControl1;

@@ -8,7 +8,7 @@ namespace SOLVOTEC
         /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディタで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.grpCMNBus.Controls.Add(this.lblCMNBusTtl);

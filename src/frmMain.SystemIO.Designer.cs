@@ -8,7 +8,7 @@ namespace SOLVOTEC
     {        
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart4()
+        private void InitializeSystemIO()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.cmbSCRIN7.Items.AddRange(new object[] {

@@ -11,7 +11,7 @@ namespace SOLVOTEC
 {
 	public partial class frmMain : Form
 	{
-		private void InitializeComponentPart3()
+		private void InitializeSystemParameters()
 		{
 			var resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			cmbSCOTACT.ContextMenuStrip = contextMenuStrip1;

@@ -5,7 +5,7 @@ namespace SOLVOTEC
         /// <summary>
         /// Control texts and list items come from frmMain resources, so keys must match.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeTabPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 
