@@ -11,7 +11,7 @@ namespace SOLVOTEC
 	{
 		private frmMain frmM;
 
-		public System.Windows.Forms.CheckBox chkDBGRcvOn = new System.Windows.Forms.CheckBox();
+		public System.Windows.Forms.CheckBox chkDBGRcvPause = new System.Windows.Forms.CheckBox();
 		public System.Windows.Forms.CheckBox chkDBGTX = new System.Windows.Forms.CheckBox();
 		public string strDBGtxt = "";
 		private TextBox txtDBG = new TextBox();
@@ -22,9 +22,9 @@ namespace SOLVOTEC
 		{
 			frmM = _frmM;
 			// RcvData logs a received byte while this box is unchecked.
-			this.chkDBGRcvOn.Location = new System.Drawing.Point(12, 8);
-			this.chkDBGRcvOn.Size = new System.Drawing.Size(150, 20);
-			this.chkDBGRcvOn.Text = "Pause RX log";
+			this.chkDBGRcvPause.Location = new System.Drawing.Point(12, 8);
+			this.chkDBGRcvPause.Size = new System.Drawing.Size(150, 20);
+			this.chkDBGRcvPause.Text = "Pause RX log";
 			this.chkDBGTX.Checked = true;
 			this.chkDBGTX.Location = new System.Drawing.Point(170, 8);
 			this.chkDBGTX.Size = new System.Drawing.Size(150, 20);
@@ -40,7 +40,7 @@ namespace SOLVOTEC
 			this.tmrDBG.Interval = 200;
 			this.tmrDBG.Tick += new EventHandler(tmrDBG_Tick);
 			this.ClientSize = new System.Drawing.Size(560, 420);
-			this.Controls.AddRange(new Control[] { chkDBGRcvOn, chkDBGTX, txtDBG });
+			this.Controls.AddRange(new Control[] { chkDBGRcvPause, chkDBGTX, txtDBG });
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Debug Monitor";
 			this.FormClosing += new FormClosingEventHandler(frmDebug_FormClosing);

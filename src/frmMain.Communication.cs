@@ -179,7 +179,7 @@ namespace SOLVOTEC
                     }
                 }
 
-                if (frmD.chkDBGRcvOn.Checked == false)
+                if (frmD.chkDBGRcvPause.Checked == false)
                 {
                     SendDbgMonwoEOF(((char)intRcv).ToString());
                 }

@@ -198,7 +198,7 @@ namespace IMC4CMSCX.Tests
                 Ui.Until(() => dbg.strDBGtxt.Contains("(TX) ver") && dbg.strDBGtxt.Contains("SCX10/2.03"), "the log");
                 Ui.Until(() => Of<TextBox>(dbg, "txtDBG").Text.Contains("SCX10/2.03"), "the log on the window");
 
-                Ui.Do(() => { dbg.chkDBGTX.Checked = false; dbg.chkDBGRcvOn.Checked = true; });
+                Ui.Do(() => { dbg.chkDBGTX.Checked = false; dbg.chkDBGRcvPause.Checked = true; });
                 int length = Ui.Get(() => dbg.strDBGtxt.Length);
                 app.Call("SendCmd", "ver");
                 Thread.Sleep(1000);
