@@ -21,7 +21,7 @@ namespace SOLVOTEC
 					// "NAME value" is answered "NAME=value"; then the next line of the file goes.
 					if (strRcv.Contains(strPreCmd.Split(' ')[0] + "="))
 					{
-						strPEFileline = strtextFileDL.ReadLine();
+						strPEFileline = srFileDL.ReadLine();
 						PE_DLline();
 					}
 					break;
@@ -77,7 +77,7 @@ namespace SOLVOTEC
 					if (intRcv == 0x29 && (strRcv.Length == 5 || strRcv.Length == 6))
 					{
 						strRcv = null;
-						strPEFileline = strtextFileDL.ReadLine();
+						strPEFileline = srFileDL.ReadLine();
 						if (strPEFileline != null && strPEFileline.StartsWith("("))
 						{
 							SendCmd(strPEFileline.Remove(0, strPEFileline.IndexOf(')') + 1).Trim());
@@ -144,7 +144,7 @@ namespace SOLVOTEC
 		{
 			while (strPEFileline != null && (strPEFileline.Trim() == "" || strPEFileline[0] == '#') && !strPEFileline.Contains("Sequence Data Start"))
 			{
-				strPEFileline = strtextFileDL.ReadLine();
+				strPEFileline = srFileDL.ReadLine();
 			}
 			if (strPEFileline == null)
 			{
@@ -154,7 +154,7 @@ namespace SOLVOTEC
 			{
 				// The numbers of the file must be free, as for the download of the sequences alone.
 				infoDialog(resLang.msginfoPEClearSeq, resLang.msginfoblueClearingSeq2, false, false, 0, 100);
-				strPEFileline = strtextFileDL.ReadLine();
+				strPEFileline = srFileDL.ReadLine();
 				blPEcrlf = false;
 				strPEDLmode = "sequence";
 				SendCmd("clearseq");
@@ -179,7 +179,7 @@ namespace SOLVOTEC
 		/// </summary>
 		private void PE_DLend()
 		{
-			strtextFileDL.Close();
+			srFileDL.Close();
 			foreach (int intNo in lstPEDLLock)
 			{
 				SendCmd("lock " + intNo.ToString());

@@ -39,7 +39,7 @@ namespace SOLVOTEC
                 // still run before the tabs are given back.
                 if (strPEmode == "download")
                 {
-                    strtextFileDL.Close();
+                    srFileDL.Close();
                     blSCread = blPEDLDALARM;
                 }
                 if (blPEDLDALARM == true)

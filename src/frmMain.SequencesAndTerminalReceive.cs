@@ -23,12 +23,12 @@ namespace SOLVOTEC
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     strPEDLfilename = openFileDialog1.FileName;
-                    strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
-                    strPEFileline = strtextFileDL.ReadLine();
+                    srFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
+                    strPEFileline = srFileDL.ReadLine();
 
                     if (strPEFileline == null || !(strPEFileline.Contains("EEprom Data")))
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -41,7 +41,7 @@ namespace SOLVOTEC
                         // An SCX10 file needs intCMNCMNo 0.
                         if ((strPEFileline.Contains("-1") && intCMNCMNo != 1) || (strPEFileline.Contains("-2") && intCMNCMNo != 2) || (strPEFileline.Contains("-3") && intCMNCMNo != 3) || (strPEFileline.Contains("-4") && intCMNCMNo != 4) || (strPEFileline.Contains("-5") && intCMNCMNo != 5))
                         {
-                            strtextFileDL.Close();
+                            srFileDL.Close();
                             System.Windows.Forms.MessageBox.Show(resLang.strPEDLNotModelMatch, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                             Dalarm1();
                             return;
@@ -49,7 +49,7 @@ namespace SOLVOTEC
                     }
                     if (strPEFileline.Contains("SCX10") && intCMNCMNo != 0)
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEDLNotModelMatch, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -59,7 +59,7 @@ namespace SOLVOTEC
                     // must therefore run before the file is reopened for sending.
                     if (!limitSeq())
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -67,9 +67,9 @@ namespace SOLVOTEC
                     infoDialog(resLang.msginfoPEDLAll, resLang.msginfoblueSyspara, false, false, 0, 100);
                     // limitSeq read the first reader through to the end, so it is closed and the
                     // file opened again to start from the top.
-                    strtextFileDL.Close();
-                    strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
-                    strPEFileline = strtextFileDL.ReadLine();
+                    srFileDL.Close();
+                    srFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
+                    strPEFileline = srFileDL.ReadLine();
 
                     fltdlfirmver = 0;
                     fltdlIMCver = 0;
@@ -78,7 +78,7 @@ namespace SOLVOTEC
                     // or at the end of the file.
                     while (strPEFileline.Trim() == "" || strPEFileline[0] == '#')
                     {
-                        strPEFileline = strtextFileDL.ReadLine();
+                        strPEFileline = srFileDL.ReadLine();
                         if (strPEFileline == null)
                             break;
                         if (strPEFileline.Contains("Firmware Version:"))
@@ -137,7 +137,7 @@ namespace SOLVOTEC
                     if (strPEFileline == null || (fltdlfirmver == 0 && fltdlIMCver == 0))
                     {
                         bytePEDLallVerType = 0;//#13504
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -201,7 +201,7 @@ namespace SOLVOTEC
                     }
                     if (bytePEDLallVerType == 4)
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLErrorInfo, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         Dalarm1();
                         return;
@@ -305,12 +305,12 @@ namespace SOLVOTEC
                 if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     strPEDLfilename = openFileDialog1.FileName;
-                    strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
-                    strPEFileline = strtextFileDL.ReadLine();
+                    srFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
+                    strPEFileline = srFileDL.ReadLine();
 
                     if (strPEFileline == null || !(strPEFileline.Contains("Sequence Data Start")))
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         frmIF.closeInfo();
                         System.Windows.Forms.MessageBox.Show(resLang.msgPEDLFileFormat, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         return;
@@ -318,19 +318,19 @@ namespace SOLVOTEC
 
                     if (!limitSeq())
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         System.Windows.Forms.MessageBox.Show(resLang.strPEMaxByte + "\n\n maximum bytes: " + intPESEMax.ToString(), "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                         Dalarm1();
                         return;
                     }
                     // The file is closed and reopened because limitSeq consumed the reader. The next
                     // ReadLine skips the "Sequence Data Start" header line.
-                    strtextFileDL.Close();
-                    strtextFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
-                    strPEFileline = strtextFileDL.ReadLine();
+                    srFileDL.Close();
+                    srFileDL = new System.IO.StreamReader(strPEDLfilename, System.Text.Encoding.Default);
+                    strPEFileline = srFileDL.ReadLine();
 
                     infoDialog(resLang.msginfoPEDLSeq2, resLang.msginfoblueClearingSeq, false, false, 0, 100);
-                    strPEFileline = strtextFileDL.ReadLine();
+                    strPEFileline = srFileDL.ReadLine();
 
                     // A file holding only the header has nothing to send, so the alarm is released
                     // instead of clearing the stored sequences.
@@ -346,7 +346,7 @@ namespace SOLVOTEC
                     }
                     else
                     {
-                        strtextFileDL.Close();
+                        srFileDL.Close();
                         Dalarm1();
                     }
                 }
@@ -614,13 +614,13 @@ namespace SOLVOTEC
             bool blWithinMax = true;
             while (strPEFileline != null && !(strPEFileline.Contains("Sequence: ")))
             {
-                strPEFileline = strtextFileDL.ReadLine();
+                strPEFileline = srFileDL.ReadLine();
             }
             while (strPEFileline != null)
             {
                 if (strPEFileline.Contains("Sequence: "))
                 {
-                    strPEFileline = strtextFileDL.ReadLine();
+                    strPEFileline = srFileDL.ReadLine();
                     intPEDLseqLength = 0;
                     // A header on the last line has no body to count.
                     if (strPEFileline == null)
@@ -635,7 +635,7 @@ namespace SOLVOTEC
                     blWithinMax = false;
                     break;
                 }
-                strPEFileline = strtextFileDL.ReadLine();
+                strPEFileline = srFileDL.ReadLine();
             }
             return blWithinMax;
         }

@@ -89,7 +89,7 @@ namespace SOLVOTEC
 		private Label[] lblSCIORIO,lblSCIOttl,lblCMNIODI,lblCMNIODO,lblCMNIORI,lblCMNIORO,lblCMNIORIA,lblCMNIOROA,lblSCDIN,lblSCDOUT;
 		internal System.Collections.Generic.Dictionary<int,string> dicalm;
 		private System.Collections.Generic.Dictionary<string,string> dic4help;
-		private StreamReader strtextFileDL;
+		private StreamReader srFileDL;
 		private StringReader srPESaveSeq;
 
 		public frmMain()
