@@ -73,6 +73,15 @@ namespace IMC4CMSCX.Tests
             }
         }
 
+        /// <summary>
+        /// On the UI thread: no Application.DoEvents is under way, so a handler that let the
+        /// queue run before its last step has finished.
+        /// </summary>
+        public static bool OutsideDoEvents()
+        {
+            return !new StackTrace().GetFrames().Any(f => f.GetMethod() != null && f.GetMethod().Name == "DoEvents");
+        }
+
         public static string Windows()
         {
             return Get(() => string.Join(", ", Application.OpenForms.Cast<Form>()
@@ -232,7 +241,7 @@ namespace IMC4CMSCX.Tests
         public void WaitIdle(int timeoutMs = 30000)
         {
             Ui.Until(() => F<int>("intscanidflag") == 0 && !F<bool>("blSCread") && !F<System.Windows.Forms.Timer>("timer2").Enabled
-                && F<int>("mccnt") == -1 && !F<bool>("blDTRet")
+                && F<int>("mccnt") == -1 && Ui.OutsideDoEvents() && !F<bool>("blDTRet")
                 && F<int>("tabno") == F<TabControl>("tabControl1").SelectedIndex, "the program to be idle", timeoutMs);
         }
 

@@ -17,7 +17,7 @@ namespace IMC4CMSCX.Tests
         {
             using (var app = new App())
             {
-                Ui.Until(() => app.F<int>("mccnt") == -1, "the motion parameters");
+                Ui.Until(() => app.F<int>("mccnt") == -1 && Ui.OutsideDoEvents(), "the motion parameters");
                 test(app);
             }
         }
@@ -69,7 +69,7 @@ namespace IMC4CMSCX.Tests
                 app.Stub.Ctl("set GA 2");
                 app.Tab(1);
                 app.Tab(0);
-                Ui.Until(() => app.F<int>("mccnt") == -1, "the second read");
+                Ui.Until(() => app.F<int>("mccnt") == -1 && Ui.OutsideDoEvents(), "the second read");
                 Assert.Equal("2.500", Text(app, "txtMCDIS"));
                 Assert.Equal("4.000", Text(app, "txtMCVR"));
                 Assert.Equal("deg", Text(app, "lblMCDISUnit"));
@@ -126,7 +126,7 @@ namespace IMC4CMSCX.Tests
             {
                 app.Tab(1);
                 app.Tab(0);
-                Ui.Until(() => app.F<int>("mccnt") == -1, "the second read");
+                Ui.Until(() => app.F<int>("mccnt") == -1 && Ui.OutsideDoEvents(), "the second read");
                 int read = Drawn(app);
                 app.Click("btnMCPGdraw");
                 Assert.Equal(Drawn(app), read);
@@ -219,7 +219,7 @@ namespace IMC4CMSCX.Tests
                 app.Click("btnCMNScanID");
                 Ui.Until(() => app.F<int>("intscanidflag") != 0, "the scan");
                 app.WaitIdle();
-                Ui.Until(() => app.F<int>("mccnt") == -1, "the motion parameters");
+                Ui.Until(() => app.F<int>("mccnt") == -1 && Ui.OutsideDoEvents(), "the motion parameters");
 
                 Press(app, "btnMCABSSys");
                 Func<frmAbsSys> form = () => Application.OpenForms.OfType<frmAbsSys>().FirstOrDefault(f => f.Visible);
