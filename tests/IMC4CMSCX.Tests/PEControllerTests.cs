@@ -329,7 +329,7 @@ namespace IMC4CMSCX.Tests
                 // A blank line in the header is passed over; a file that ends there is refused and closed.
                 Download(app, "btnPEDLall", "# SCX10 EEprom Data\r\n\r\n# Firmware Version:2.03\r\n");
                 Assert.Equal(resLang.msgPEDLFileFormat, Ui.Answer());
-                Assert.Null(app.F<StreamReader>("strtextFileDL").BaseStream);
+                Assert.Null(app.F<StreamReader>("srFileDL").BaseStream);
 
                 Download(app, "btnPEDLall", all);
                 Reset(app);
@@ -380,7 +380,7 @@ namespace IMC4CMSCX.Tests
                 Reset(app);
                 Idle(app);
                 Assert.Equal("1", app.Stub.Get("DALARM"));
-                Assert.Null(app.F<StreamReader>("strtextFileDL").BaseStream);
+                Assert.Null(app.F<StreamReader>("srFileDL").BaseStream);
                 Assert.False(app.F<bool>("blCMNAlmChkNo"));
                 app.Tab(3);
                 Assert.Equal(3, app.F<TabControl>("tabControl1").SelectedIndex);
